@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 
 
 using System.Data;
-using Retail.BusinessLayer;
 
 namespace Retail.Expansion.EVRIREX
 
