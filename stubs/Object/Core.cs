@@ -79,5 +79,7 @@ namespace Retail.Object
         public string StoreCode { get; set; }
         public string POSCode { get; set; }
         public string Name { get; set; }
+        /// <summary>The POS sells only general goods (host POS.GeneralGoods).</summary>
+        public bool GeneralGoods { get; set; }
     }
 }
