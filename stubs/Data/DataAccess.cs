@@ -60,7 +60,8 @@ namespace Retail.DataAccess
             }
         }
 
-        /// <summary>A MySqlCommand for this command on the connection, holding the shared parameter objects.</summary>
+        /// <summary>A MySqlCommand for this command on the connection, holding the shared parameter objects
+        /// (the caller clears them off again).</summary>
         internal MySqlCommand Build(MySqlConnection conn, MySqlTransaction tran)
         {
             MySqlCommand cmd = new MySqlCommand(CommandType == CommandType.StoredProcedure ? CommandText.Trim('[', ']') : CommandText, conn, tran);
@@ -89,10 +90,8 @@ namespace Retail.DataAccess
             {
                 foreach (CommandParameter c in cmdlist)
                     using (MySqlCommand cmd = c.Build(conn, tran))
-                    {
-                        cmd.ExecuteNonQuery();
-                        cmd.Parameters.Clear();
-                    }
+                        try { cmd.ExecuteNonQuery(); }
+                        finally { cmd.Parameters.Clear(); }
                 tran.Commit();
             }
         }
@@ -105,8 +104,8 @@ namespace Retail.DataAccess
             using (MySqlDataAdapter da = new MySqlDataAdapter(c))
             {
                 DataSet ds = new DataSet();
-                da.Fill(ds);
-                c.Parameters.Clear();
+                try { da.Fill(ds); }
+                finally { c.Parameters.Clear(); }
                 cmd.DataSet = ds;
             }
         }
