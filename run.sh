@@ -20,7 +20,7 @@ db_start() {
       mariadb-install-db --no-defaults --datadir="$DATA" --user=root --auth-root-authentication-method=socket >/dev/null
     fi
     mariadbd --no-defaults --datadir="$DATA" --socket="$SOCK" --port="$PORT" --bind-address=127.0.0.1 \
-      --user=root --log-error="$ROOT/.db/error.log" --pid-file="$ROOT/.db/mysqld.pid" &
+      --user=root --log-error="$ROOT/.db/error.log" --pid-file="$ROOT/.db/mysqld.pid" </dev/null >/dev/null 2>&1 &
     for _ in $(seq 60); do
       mariadb-admin --no-defaults -uroot --socket="$SOCK" ping >/dev/null 2>&1 && break
       sleep 1
