@@ -5,8 +5,6 @@ using Retail.Util;
 using Retail.DataAccess;
 using Retail.BusinessLayer;
 
-using Retail.Component.Base;
-
 namespace Retail.Expansion.TALDENIX
 {
     /// <summary>
