@@ -101,6 +101,7 @@ CREATE TABLE POSH (
   SaleDueDate datetime NULL,
   Group_CODE varchar(20) NOT NULL DEFAULT '',     -- the booking the sale belongs to (RDate + RNO)
   Reg_Employee varchar(20) NOT NULL DEFAULT '',
+  PayType char(1) NOT NULL DEFAULT '0',          -- '1': paid on account (credit) to Customer_CODE
   PRIMARY KEY (Store_CODE, POS_CODE, HNO),
   KEY (Store_CODE, Group_CODE)
 );
