@@ -18,42 +18,39 @@ namespace Retail.Object
         }
 
         public string Store_CODE { get; set; }
-        public string SaleDate { get; set; }
         public string POS_CODE { get; set; }
-        /// <summary>Bill number within store, date and POS; empty until saved.</summary>
+        /// <summary>The bill's number in the store (date, POS, sequence); empty until saved.</summary>
         public string HNO { get; set; } = "";
+        public string SaleDate { get; set; } = "";
         public string BillType { get; set; } = UnitCodeBillType.Sale.Value;
         public string Status { get; set; } = "0";
         public string ReturnCHK { get; set; } = "0";
         public string Group_CODE { get; set; } = "";
         public Customer Customer { get; set; }
         public string MemberName { get; set; } = "";
-        public string Employee_CODE { get; set; }
+        public string Reg_Employee { get; set; }
         public string SaleDueDate { get; set; } = "";
         /// <summary>"0" cash, "1" on account (credit) to the customer.</summary>
         public string PayType { get; set; } = "0";
-        /// <summary>Bill number (see BillNo) of the original bill of a refund or rental return.</summary>
-        public string OriginalBillNo { get; set; } = "";
+        /// <summary>HNO of the original bill of a refund or rental return.</summary>
+        public string Org_HNO { get; set; } = "";
         public decimal DiscountAmount { get; set; }
         public List<POSD> POSDList { get; set; } = new List<POSD>();
 
         /// <summary>Lines' amounts less the bill's discount.</summary>
         public decimal Total { get { return POSDList.Sum(P => P.Amount) - DiscountAmount; } }
-
-        /// <summary>The number a bill is found by: date, POS and HNO.</summary>
-        public string BillNo { get { return SaleDate.Replace("-", "") + POS_CODE + HNO; } }
     }
 
     /// <summary>A line of a bill.</summary>
     public class POSD
     {
         public Item Item { get; set; }
-        public decimal Qty { get; set; }
+        public decimal Quantity { get; set; }
         /// <summary>The item's list price.</summary>
         public decimal DefaultPrice { get; set; }
         public decimal Price { get; set; }
         public string Status { get; set; } = "0";
-        public decimal Amount { get { return Qty * Price; } }
+        public decimal Amount { get { return Quantity * Price; } }
         public List<POSDCommission> POSDCommissionList { get; set; } = new List<POSDCommission>();
         public POSDRental Rental { get; set; } = new POSDRental();
     }

@@ -47,29 +47,28 @@ namespace Retail.POS
             {
                 Store_CODE = LoginPOS.Instance.StoreCode,
                 POS_CODE = LoginPOS.Instance.POSCode,
-                SaleDate = DateTime.Today.ToString("yyyy-MM-dd"),
-                Employee_CODE = ((Customer)LoginEmployee.Instance).Customer_CODE
+                Reg_Employee = ((Customer)LoginEmployee.Instance).Customer_CODE
             };
             POSHOriginal = null;
         }
 
         /// <summary>Adds a line of the item; null when the expansion refuses it (or it throws).</summary>
-        public POSD AddItem(string itemcode, decimal qty = 1)
+        public POSD AddItem(string itemcode, decimal quantity = 1)
         {
             Item item = BLPOSItem.GetItem(itemcode);
             if (item == null) throw new UTongException("Item " + itemcode + " not found.");
-            POSD posd = new POSD { Item = item, Qty = qty, DefaultPrice = item.Price, Price = item.Price };
+            POSD posd = new POSD { Item = item, Quantity = quantity, DefaultPrice = item.Price, Price = item.Price };
             if (!Expansion.CheckItemBeforeAdd(posd)) return null;
             POSH.POSDList.Add(posd);
             return posd;
         }
 
-        /// <summary>Starts a refund of the original bill: its lines come in negative.</summary>
-        public void Refund(string billno)
+        /// <summary>Starts a refund of the original bill (its HNO): its lines come in negative.</summary>
+        public void Refund(string hno)
         {
-            LoadOriginal(billno);
+            LoadOriginal(hno);
             POSH.ReturnCHK = "1";
-            POSH.POSDList.ForEach(P => P.Qty = -P.Qty);
+            POSH.POSDList.ForEach(P => P.Quantity = -P.Quantity);
         }
 
         /// <summary>Pays the bill in cash: the expansion's ProcessAfterPayment, then the save.</summary>
@@ -83,38 +82,42 @@ namespace Retail.POS
             SavePOSH();
         }
 
-        /// <summary>Saves the bill in progress in one transaction with the expansion's commands, then starts a new one.</summary>
+        /// <summary>Saves the bill in progress under a new HNO (date, POS, sequence) in one transaction
+        /// with the expansion's commands, then starts a new bill.</summary>
         public void SavePOSH()
         {
             List<CommandParameter> commandlist = new List<CommandParameter>();
             Expansion.SavePOSH(commandlist, POSH);
             if (string.IsNullOrEmpty(POSH.Group_CODE)) POSH.Group_CODE = Expansion.GroupCode ?? "";
-            CommandParameter cmd = Text("SELECT COALESCE(MAX(HNO), 0) + 1 FROM POSH WHERE Store_CODE = @Store_CODE AND SaleDate = @SaleDate AND POS_CODE = @POS_CODE");
+            DateTime now = DateTime.Now;
+            string prefix = now.ToString("yyyyMMdd") + POSH.POS_CODE;
+            CommandParameter cmd = Text("SELECT COALESCE(MAX(CAST(RIGHT(HNO, 4) AS UNSIGNED)), 0) + 1 FROM POSH WHERE Store_CODE = @Store_CODE AND POS_CODE = @POS_CODE AND HNO LIKE @Prefix");
             cmd.AddParameter("@Store_CODE", POSH.Store_CODE);
-            cmd.AddParameter("@SaleDate", POSH.SaleDate);
             cmd.AddParameter("@POS_CODE", POSH.POS_CODE);
+            cmd.AddParameter("@Prefix", prefix + "%");
             GetDataSetProc(ref cmd);
-            POSH.HNO = ConvertUtil.Instance.ToInt32(cmd.DataSet.Tables[0].Rows[0][0]).ToString("0000");
+            POSH.HNO = prefix + ConvertUtil.Instance.ToInt32(cmd.DataSet.Tables[0].Rows[0][0]).ToString("0000");
+            POSH.SaleDate = now.ToString("yyyy-MM-dd HH:mm:ss");
 
             List<CommandParameter> bill = new List<CommandParameter>
             {
-                Insert("POSH", 0, "BillType", POSH.BillType, "Status", POSH.Status, "ReturnCHK", POSH.ReturnCHK,
-                    "Group_CODE", POSH.Group_CODE, "Customer_CODE", POSH.Customer == null ? "" : POSH.Customer.Customer_CODE,
-                    "MemberName", POSH.MemberName, "Employee_CODE", POSH.Employee_CODE, "PayType", POSH.PayType,
-                    "OriginalBillNo", POSH.OriginalBillNo, "SaleDueDate", POSH.SaleDueDate,
-                    "DiscountAmount", POSH.DiscountAmount, "Total", POSH.Total)
+                Insert("POSH", 0, "SaleDate", POSH.SaleDate, "BillType", POSH.BillType, "Total", POSH.Total,
+                    "DiscountAmount", POSH.DiscountAmount, "Customer_CODE", POSH.Customer == null ? "" : POSH.Customer.Customer_CODE,
+                    "MemberName", POSH.MemberName, "Status", POSH.Status, "ReturnCHK", POSH.ReturnCHK, "Org_HNO", POSH.Org_HNO,
+                    "SaleDueDate", Date(POSH.SaleDueDate), "Group_CODE", POSH.Group_CODE, "Reg_Employee", POSH.Reg_Employee,
+                    "PayType", POSH.PayType)
             };
             for (int seq = 1; seq <= POSH.POSDList.Count; seq++)
             {
                 POSD d = POSH.POSDList[seq - 1];
-                bill.Add(Insert("POSD", seq, "Item_CODE", d.Item.Item_CODE, "Qty", d.Qty, "DefaultPrice", d.DefaultPrice,
-                    "Price", d.Price, "Amount", d.Amount, "Status", d.Status));
-                foreach (POSDCommission c in d.POSDCommissionList)
-                    bill.Add(Insert("POSDCommission", seq, "Customer_CODE", c.Customer_CODE, "ManageSection", c.ManageSection,
-                        "FixAmount", ConvertUtil.Instance.ToDecimal(c.FixAmount)));
+                bill.Add(Insert("POSD", seq, "Item_CODE", d.Item.Item_CODE, "Quantity", d.Quantity, "Price", d.Price,
+                    "DefaultPrice", d.DefaultPrice, "Amount", d.Amount, "Status", d.Status));
+                for (int c = 0; c < d.POSDCommissionList.Count; c++)
+                    bill.Add(Insert("POSDCommission", seq, "CSEQ", c + 1, "Customer_CODE", d.POSDCommissionList[c].Customer_CODE,
+                        "ManageSection", d.POSDCommissionList[c].ManageSection, "FixAmount", ConvertUtil.Instance.ToDecimal(d.POSDCommissionList[c].FixAmount)));
                 if (d.Rental.RowState == E_RowState.Created)
-                    bill.Add(Insert("POSDRental", seq, "RentalType", d.Rental.RentalType, "RentalDate", d.Rental.RentalDate,
-                        "ReturnDate", d.Rental.ReturnDate, "Status", d.Rental.Status));
+                    bill.Add(Insert("POSDRental", seq, "RentalType", d.Rental.RentalType, "RentalDate", Date(d.Rental.RentalDate),
+                        "ReturnDate", Date(d.Rental.ReturnDate), "Status", d.Rental.Status));
             }
             commandlist.InsertRange(0, bill);
             ExecProc(ref commandlist);
@@ -125,7 +128,8 @@ namespace Retail.POS
         /// <summary>Sets the bill's customer to the one whose code or name is the text; the other criteria are not used here.</summary>
         public void SearchCustomer(string text, string phone, string kind, string cardno, string match, bool showlist)
         {
-            CommandParameter cmd = Text("SELECT * FROM Customer WHERE Customer_CODE = @Text OR Name = @Text");
+            CommandParameter cmd = Text("SELECT * FROM Customer WHERE Store_CODE = @Store_CODE AND (Customer_CODE = @Text OR Name = @Text)");
+            cmd.AddParameter("@Store_CODE", POSH.Store_CODE);
             cmd.AddParameter("@Text", text);
             GetDataSetProc(ref cmd);
             List<Customer> list = new DLCustomer().FillData(cmd.DataSet.Tables[0]);
@@ -134,7 +138,7 @@ namespace Retail.POS
         }
 
         /// <summary>The POS's own functions: 100431 credit payment to the bill's customer; 100664 find an
-        /// original bill (number from ButtonValueExtend, else AskBillNo).</summary>
+        /// original bill (its HNO from ButtonValueExtend, else AskBillNo).</summary>
         public void Action(POSButton posbutton)
         {
             switch (posbutton.ButtonValue)
@@ -144,38 +148,38 @@ namespace Retail.POS
                     Pay("1");
                     break;
                 case "100664":
-                    string billno = string.IsNullOrEmpty(posbutton.ButtonValueExtend) && AskBillNo != null ? AskBillNo() : posbutton.ButtonValueExtend;
-                    if (!string.IsNullOrEmpty(billno)) LoadOriginal(billno);
+                    string hno = string.IsNullOrEmpty(posbutton.ButtonValueExtend) && AskBillNo != null ? AskBillNo() : posbutton.ButtonValueExtend;
+                    if (!string.IsNullOrEmpty(hno)) LoadOriginal(hno);
                     break;
                 default:
                     throw new UTongException("Unknown function " + posbutton.ButtonValue + ".");
             }
         }
 
-        /// <summary>Loads the store's bill of that number (date, POS, HNO) as POSHOriginal and copies its lines into the bill.</summary>
-        void LoadOriginal(string billno)
+        /// <summary>Loads the store's bill of that HNO as POSHOriginal and copies its lines into the bill.</summary>
+        void LoadOriginal(string hno)
         {
-            const string key = " FROM POSH h WHERE h.Store_CODE = @Store_CODE AND CONCAT(DATE_FORMAT(h.SaleDate, '%Y%m%d'), h.POS_CODE, h.HNO) = @BillNo";
-            CommandParameter cmd = Text("SELECT h.*" + key + "; SELECT d.*, r.RentalType, r.RentalDate, r.ReturnDate, r.Status AS RentalStatus" + key.Replace("h WHERE",
-                "h JOIN POSD d USING (Store_CODE, SaleDate, POS_CODE, HNO) LEFT JOIN POSDRental r USING (Store_CODE, SaleDate, POS_CODE, HNO, SEQ) WHERE") + " ORDER BY d.SEQ");
+            CommandParameter cmd = Text("SELECT * FROM POSH WHERE Store_CODE = @Store_CODE AND HNO = @HNO;" +
+                "SELECT d.*, r.RentalType, r.RentalDate, r.ReturnDate, r.Status AS RentalStatus FROM POSD d" +
+                " LEFT JOIN POSDRental r USING (Store_CODE, POS_CODE, HNO, SEQ) WHERE d.Store_CODE = @Store_CODE AND d.HNO = @HNO ORDER BY d.SEQ");
             cmd.AddParameter("@Store_CODE", POSH.Store_CODE);
-            cmd.AddParameter("@BillNo", billno);
+            cmd.AddParameter("@HNO", hno);
             GetDataSetProc(ref cmd);
-            if (cmd.DataSet.Tables[0].Rows.Count == 0) throw new UTongException("Bill " + billno + " not found.");
+            if (cmd.DataSet.Tables[0].Rows.Count == 0) throw new UTongException("Bill " + hno + " not found.");
             DataRow h = cmd.DataSet.Tables[0].Rows[0];
             POSHOriginal = new POSH
             {
                 Store_CODE = POSH.Store_CODE,
-                SaleDate = DateUtil.Instance.ToDateTime(h["SaleDate"]).ToString("yyyy-MM-dd"),
                 POS_CODE = ConvertUtil.Instance.ToString(h["POS_CODE"]),
-                HNO = ConvertUtil.Instance.ToString(h["HNO"]),
+                HNO = hno,
+                SaleDate = ConvertUtil.Instance.ToString(h["SaleDate"]),
                 BillType = ConvertUtil.Instance.ToString(h["BillType"]),
                 Group_CODE = ConvertUtil.Instance.ToString(h["Group_CODE"]),
-                DiscountAmount = ConvertUtil.Instance.ToDecimal(h["DiscountAmount"])
+                DiscountAmount = ConvertUtil.Instance.ToDecimal(h["DiscountAmount"]),
+                POSDList = Lines(cmd.DataSet.Tables[1])
             };
-            POSHOriginal.POSDList = Lines(cmd.DataSet.Tables[1]);
             POSH.POSDList = Lines(cmd.DataSet.Tables[1]);
-            POSH.OriginalBillNo = billno;
+            POSH.Org_HNO = hno;
         }
 
         List<POSD> Lines(DataTable dt)
@@ -183,7 +187,7 @@ namespace Retail.POS
             return dt.Rows.Cast<DataRow>().Select(R => new POSD
             {
                 Item = BLPOSItem.GetItem(ConvertUtil.Instance.ToString(R["Item_CODE"])),
-                Qty = ConvertUtil.Instance.ToDecimal(R["Qty"]),
+                Quantity = ConvertUtil.Instance.ToDecimal(R["Quantity"]),
                 DefaultPrice = ConvertUtil.Instance.ToDecimal(R["DefaultPrice"]),
                 Price = ConvertUtil.Instance.ToDecimal(R["Price"]),
                 Status = ConvertUtil.Instance.ToString(R["Status"]),
@@ -197,13 +201,16 @@ namespace Retail.POS
             }).ToList();
         }
 
+        /// <summary>A date text for a datetime column; null for none.</summary>
+        static string Date(string text) { return string.IsNullOrEmpty(text) ? null : text; }
+
         static CommandParameter Text(string sql) { return new CommandParameter(sql) { CommandType = CommandType.Text }; }
 
         /// <summary>An INSERT of the bill's key (with the line's SEQ when above 0) and the name/value pairs.</summary>
         CommandParameter Insert(string table, int seq, params object[] namevalues)
         {
-            List<string> names = new List<string> { "Store_CODE", "SaleDate", "POS_CODE", "HNO" };
-            List<object> values = new List<object> { POSH.Store_CODE, POSH.SaleDate, POSH.POS_CODE, POSH.HNO };
+            List<string> names = new List<string> { "Store_CODE", "POS_CODE", "HNO" };
+            List<object> values = new List<object> { POSH.Store_CODE, POSH.POS_CODE, POSH.HNO };
             if (seq > 0) { names.Add("SEQ"); values.Add(seq); }
             for (int i = 0; i < namevalues.Length; i += 2) { names.Add((string)namevalues[i]); values.Add(namevalues[i + 1]); }
             CommandParameter cmd = Text(string.Format("INSERT INTO {0} ({1}) VALUES (@{2})", table, string.Join(", ", names), string.Join(", @", names)));
