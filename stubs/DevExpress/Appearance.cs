@@ -1,0 +1,107 @@
+// Stand-in for the DevExpress appearance, look-and-feel, format and docking types that the
+// designers set. They only hold what is set on them.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { Default, True, False }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum Locations { Default, Top, Bottom, Left, Right }
+
+    public class KeyShortcut
+    {
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+
+    /// <summary>Which appearance settings are in use.</summary>
+    public class AppearanceOptions
+    {
+        public bool UseBackColor { get; set; }
+        public bool UseBorderColor { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseImage { get; set; }
+        public bool UseTextOptions { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+    }
+
+    /// <summary>The look of a control or part of one (shared by every control that has one).</summary>
+    public class AppearanceObject
+    {
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color BorderColor { get; set; }
+        public Color ForeColor { get; set; }
+        public Font Font { get; set; }
+        public Image Image { get; set; }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+    }
+
+    public class SerializableAppearanceObject : AppearanceObject
+    {
+    }
+
+    /// <summary>A display or edit format.</summary>
+    public class FormatInfo
+    {
+        public string FormatString { get; set; }
+        public FormatType FormatType { get; set; }
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+
+    public class UserLookAndFeel
+    {
+        public string SkinName { get; set; }
+        public LookAndFeelStyle Style { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+    }
+}
+
+namespace DevExpress.Data
+{
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+}
+
+namespace DevExpress.XtraBars.Docking
+{
+    public enum DockVisibility { Visible, Hidden, AutoHide }
+    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
+
+    public class DockingOptions
+    {
+        public bool ShowCloseButton { get; set; } = true;
+    }
+
+    /// <summary>The content area of a dock panel.</summary>
+    public class ControlContainer : Panel
+    {
+        public ControlContainer() { Dock = DockStyle.Fill; }
+    }
+
+    /// <summary>The strip at a form's edge that holds auto-hidden dock panels (see UDockPanel).</summary>
+    public class AutoHideContainer : Panel
+    {
+        public AutoHideContainer() { Padding = new Padding(20, 0, 0, 0); BackColor = SystemColors.ControlDark; }
+    }
+}

@@ -1,0 +1,139 @@
+// Stand-in for the DevExpress grid types: columns, bands, summaries, the view options and the
+// grid's event arguments. The grid itself is the UGridControl/UGridView stand-in.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridSummaryItem
+    {
+        public SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+    }
+
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, object showInGroupColumnFooter, string displayFormat)
+        {
+            SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>A view of a grid (the UGridView stand-in derives from it).</summary>
+    public class BaseView : Component, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never, ByShowFilterPanelButtonLocation }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle;
+        }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    /// <summary>A changed row about to be left; setting Valid false keeps it focused with ErrorText.</summary>
+    public class ValidateRowEventArgs : EventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; }
+        public object Row { get; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
+    }
+
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum NewItemRowPosition { None, Top, Bottom }
+
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+
+    /// <summary>A view's option group; one class serves all the groups the designers set.</summary>
+    public class GridViewOptions
+    {
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool StoreAllOptions { get; set; }
+        public bool EnableColumnMenu { get; set; } = true;
+        public bool ShowGroupSummaryEditorItem { get; set; }
+        public bool EnterMoveNextColumn { get; set; }
+        public bool UseTabKey { get; set; } = true;
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceOddRow { get; set; }
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+        public bool ShowBands { get; set; } = true;
+        public bool ShowDetailButtons { get; set; } = true;
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+    }
+
+    public class GridViewAppearances
+    {
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    /// <summary>A grid column: the value's property (FieldName), its header (Caption) and its editor.</summary>
+    public class BandedGridColumn
+    {
+        public string Name { get; set; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public bool Visible { get; set; }
+        public int Width { get; set; } = 75;
+        public int ImageIndex { get; set; } = -1;
+        public RepositoryItem ColumnEdit { get; set; }
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+    }
+
+    public class GridBand
+    {
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public int MinWidth { get; set; }
+        public int Width { get; set; }
+        public List<BandedGridColumn> Columns { get; } = new List<BandedGridColumn>();
+    }
+}
