@@ -4,19 +4,15 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 
-using Retail.DataAccess.DAOService;
-using Retail.DataLayer.DLLoader;
 using Retail.Object;
 using Retail.Util;
 using Retail.BusinessLayer;
 using Retail.Component.Extend;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraTab.ViewInfo;
 
 namespace Retail.Expansion.EVRIREX
 {
@@ -27,7 +23,6 @@ namespace Retail.Expansion.EVRIREX
     {
         BLAgentManager m_BLAgent;
 
-        private System.ComponentModel.IContainer components;
         private Component.Base.ULayoutTable lytBase;
         private Component.Extend.ucCommandBarExt ucCommandBarExt1;
         private Component.Base.UGroupBox uGroupBox1;
@@ -694,14 +689,6 @@ namespace Retail.Expansion.EVRIREX
         }
         #endregion
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 
 }
