@@ -80,18 +80,23 @@ namespace Retail.Component.Base
 
     /// <summary>
     /// A drop-down list of code items (Properties.Items): shows each item's text, and EditValue is
-    /// the selected item's value ("" when none is selected).
+    /// the selected item's value ("" when none is selected). A value set before its item is there
+    /// is selected when the item comes.
     /// </summary>
     public class UComboBox : ComboBox
     {
+        object value;
+
         public UComboBox(IContainer container)
         {
             container?.Add(this);
             DropDownStyle = ComboBoxStyle.DropDownList;
+            // The items are only added (at the end) or cleared.
             Properties.Items.Changed += delegate
             {
-                Items.Clear();
-                foreach (ImageComboBoxItem item in Properties.Items) Items.Add(item);
+                if (Properties.Items.Count == 0) Items.Clear();
+                else Items.Add(Properties.Items[Properties.Items.Count - 1]);
+                if (SelectedIndex < 0) MovebyValue(value);
             };
         }
 
@@ -112,10 +117,17 @@ namespace Retail.Component.Base
         /// <summary>Selects the item with this value; none when no item has it.</summary>
         public void MovebyValue(object value)
         {
+            this.value = value;
             int index = -1;
             for (int i = 0; i < Properties.Items.Count && index < 0; i++)
                 if (Convert.ToString(Properties.Items[i].Value) == Convert.ToString(value)) index = i;
             SelectedIndex = index;
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (SelectedIndex >= 0) value = EditValue;
+            base.OnSelectedIndexChanged(e);
         }
 
         public bool EnterMoveNextControl { get; set; }
@@ -215,25 +227,28 @@ namespace Retail.Component.Base
         public object TagInfomation2 { get; set; }
     }
 
-    /// <summary>A date box; its Text is the date in the format its DateTimeFormat names.</summary>
+    /// <summary>
+    /// A date box; its Text is the date in the layout its DateTimeFormat names, and it shows the date
+    /// in its DisplayFormat.
+    /// </summary>
     public class UMonthCalender : DateTimePicker
     {
-        public UMonthCalender(IContainer container) { container?.Add(this); Format = DateTimePickerFormat.Custom; CustomFormat = "yyyy-MM-dd"; }
+        public UMonthCalender(IContainer container) { container?.Add(this); Format = DateTimePickerFormat.Custom; }
 
         public RepositoryItem Properties { get; } = new RepositoryItem();
-
-        public DateUtil.DateTimeFormat DateTimeFormat
-        {
-            get { return format; }
-            set { format = value; CustomFormat = DateUtil.Instance.GetFormatString(value); }
-        }
-        DateUtil.DateTimeFormat format;
-
+        public DateUtil.DateTimeFormat DateTimeFormat { get; set; }
         public object EditValue { get { return Value; } set { Value = Convert.ToDateTime(value); } }
         public DateTime DateTime { get { return Value; } set { Value = value; } }
         /// <summary>Sets the date from its text.</summary>
-        public string SetDate { get { return Text; } set { Value = DateTime.Parse(value); } }
-        public override string Text { get { return Value.ToString(CustomFormat); } set { base.Text = value; } }
+        public string SetDate { get { return Text; } set { Value = DateUtil.Instance.ToDateTime(value); } }
+        public override string Text { get { return DateUtil.Instance.GetFormatString(Value, DateTimeFormat); } set { base.Text = value; } }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            string format = Properties.DisplayFormat.FormatString ?? "d";
+            CustomFormat = format.Length == 1 ? System.Globalization.DateTimeFormatInfo.CurrentInfo.GetAllDateTimePatterns(format[0])[0] : format;
+        }
 
         public bool AutoWidth { get; set; }
         public bool Dash { get; set; }

@@ -98,6 +98,7 @@ namespace Retail.Component.Base
             get { return grid; }
             set
             {
+                if (grid == value) return;
                 grid = value;
                 if (grid.MainView != this) grid.MainView = this;
                 Hook(grid.Grid);
@@ -131,11 +132,7 @@ namespace Retail.Component.Base
         /// <summary>Adds a new row at the end of the list, focuses it and raises InitNewRow.</summary>
         public void AddNewRow()
         {
-            filling = true;
-            int index;
-            try { rows.Add(NewItem()); index = Dgv.Rows.Add(); }
-            finally { filling = false; }
-            NewRowAdded(index);
+            NewRowAdded(AddItemRow());
         }
 
         /// <summary>Reads the rows from the list again.</summary>
@@ -154,6 +151,9 @@ namespace Retail.Component.Base
             leftOut.Clear();
             changed.Clear();
             foreach (object item in list) if (Read(item, "HIDE") as string == "1") leftOut.Add(item);
+            // Mono's grid rebinds (moving to the first cell) when it first meets its BindingContext,
+            // as a combo cell's editor does: let it meet it now, before there are rows.
+            Dgv.BindingContext.ToString();
             BuildColumns();
             Reload();
             focused = -1;
@@ -170,6 +170,7 @@ namespace Retail.Component.Base
             {
                 Dgv.Rows.Clear();
                 for (int i = 0; i < rows.Count; i++) WriteRow(Dgv.Rows.Add());
+                if (OptionsView.NewItemRowPosition != NewItemRowPosition.None) Dgv.Rows.Add();
             }
             finally { filling = false; }
         }
@@ -178,7 +179,7 @@ namespace Retail.Component.Base
         {
             DataGridViewRow row = Dgv.Rows[index];
             foreach (DataGridViewColumn column in Dgv.Columns)
-                if (!row.Cells[column.Index].IsInEditMode) row.Cells[column.Index].Value = Read(rows[index], ((BandedGridColumn)column.Tag).FieldName);
+                if (!row.Cells[column.Index].IsInEditMode) row.Cells[column.Index].Value = ComboItem((BandedGridColumn)column.Tag, Read(rows[index], ((BandedGridColumn)column.Tag).FieldName), true);
             row.DefaultCellStyle.ForeColor = Read(rows[index], "HIDE") as string == "1" ? Color.Gray : Color.Empty;
         }
 
@@ -191,12 +192,13 @@ namespace Retail.Component.Base
                 if (!column.Visible) continue;
                 RepositoryItemImageComboBox combo = column.ColumnEdit as RepositoryItemImageComboBox;
                 PropertyInfo property = type == null ? null : type.GetProperty(column.FieldName);
-                DataGridViewColumn c = combo == null ? (DataGridViewColumn)new DataGridViewTextBoxColumn()
-                    : new DataGridViewComboBoxColumn
-                    {
-                        DataSource = new List<ImageComboBoxItem>(combo.Items), DisplayMember = "Description", ValueMember = "Value",
-                        DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing
-                    };
+                DataGridViewColumn c = new DataGridViewTextBoxColumn();
+                if (combo != null)
+                {
+                    DataGridViewComboBoxColumn cc = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                    foreach (ImageComboBoxItem item in combo.Items) cc.Items.Add(item.Description);
+                    c = cc;
+                }
                 c.Name = column.Name;
                 c.HeaderText = column.Caption ?? column.FieldName;
                 c.Width = column.Width;
@@ -206,7 +208,6 @@ namespace Retail.Component.Base
                 if (column.ColumnEdit != null) c.DefaultCellStyle.Format = column.ColumnEdit.DisplayFormat.FormatString;
                 Dgv.Columns.Add(c);
             }
-            Dgv.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None;
         }
 
         void FocusRow(int index, bool force)
@@ -228,11 +229,19 @@ namespace Retail.Component.Base
                 OnFocusedRowChangedEvent?.Invoke(this, new FocusedRowChangedEventArgs(previous, index));
         }
 
-        object NewItem()
+        /// <summary>
+        /// Adds a new object to the list and a grid row for it: with a new-item row (the blank last
+        /// row) that row becomes the object's and a new blank row follows.
+        /// </summary>
+        int AddItemRow()
         {
             object item = Activator.CreateInstance(source.GetType().GetGenericArguments()[0]);
             source.Add(item);
-            return item;
+            rows.Add(item);
+            filling = true;
+            try { Dgv.Rows.Add(); }
+            finally { filling = false; }
+            return rows.Count - 1;
         }
 
         void NewRowAdded(int index)
@@ -243,6 +252,28 @@ namespace Retail.Component.Base
             filling = true;
             try { WriteRow(index); }
             finally { filling = false; }
+        }
+
+        /// <summary>Raises ValidateRow for a changed row; an invalid row shows its error.</summary>
+        bool RowValid(int index)
+        {
+            if (index < 0 || index >= rows.Count || !changed.Contains(rows[index])) return true;
+            ValidateRowEventArgs args = new ValidateRowEventArgs(index, rows[index]);
+            ValidateRow?.Invoke(this, args);
+            Dgv.Rows[index].ErrorText = args.Valid ? "" : args.ErrorText;
+            if (args.Valid) changed.Remove(rows[index]);
+            else Dgv.RowHeadersVisible = true;
+            return args.Valid;
+        }
+
+        /// <summary>A combo column's cell shows an item's text for its value: the text for a value (or back).</summary>
+        static object ComboItem(BandedGridColumn column, object cell, bool toText)
+        {
+            RepositoryItemImageComboBox combo = column.ColumnEdit as RepositoryItemImageComboBox;
+            if (combo != null)
+                foreach (ImageComboBoxItem item in combo.Items)
+                    if (Convert.ToString(toText ? item.Value : item.Description) == Convert.ToString(cell)) return toText ? item.Description : item.Value;
+            return cell;
         }
 
         static object Read(object item, string field)
@@ -268,42 +299,36 @@ namespace Retail.Component.Base
             dgv.DataError += (s, e) => e.ThrowException = false;
             dgv.CurrentCellChanged += delegate
             {
-                if (!filling && dgv.CurrentCell != null && dgv.CurrentCell.RowIndex != focused) FocusRow(dgv.CurrentCell.RowIndex, false);
-            };
-            dgv.UserAddedRow += (s, e) =>
-            {
-                filling = true;
-                try { rows.Add(NewItem()); }
-                finally { filling = false; }
-                NewRowAdded(rows.Count - 1);
+                if (filling || dgv.CurrentCell == null || dgv.CurrentCell.RowIndex == focused) return;
+                FocusRow(RowValid(focused) ? dgv.CurrentCell.RowIndex : focused, false);
             };
             dgv.CurrentCellDirtyStateChanged += delegate
             {
                 if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewComboBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            dgv.CellValidating += (s, e) =>
-            {
-                if (filling || !dgv.IsCurrentCellDirty) return;
-                BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
-                ValidatingEditor?.Invoke(this, args);
-                dgv.Rows[e.RowIndex].ErrorText = args.Valid ? "" : args.ErrorText;
-                e.Cancel = !args.Valid;
-            };
             dgv.CellValueChanged += (s, e) =>
             {
-                if (filling || e.RowIndex < 0 || e.RowIndex >= rows.Count) return;
-                Write(rows[e.RowIndex], ((BandedGridColumn)dgv.Columns[e.ColumnIndex].Tag).FieldName, dgv[e.ColumnIndex, e.RowIndex].Value);
-                changed.Add(rows[e.RowIndex]);
-            };
-            dgv.RowValidating += (s, e) =>
-            {
-                if (filling || e.RowIndex >= rows.Count || !changed.Contains(rows[e.RowIndex])) return;
-                ValidateRowEventArgs args = new ValidateRowEventArgs(e.RowIndex, rows[e.RowIndex]);
-                ValidateRow?.Invoke(this, args);
+                if (filling || e.RowIndex < 0 || e.RowIndex > rows.Count) return;
+                BandedGridColumn column = (BandedGridColumn)dgv.Columns[e.ColumnIndex].Tag;
+                object value = ComboItem(column, dgv[e.ColumnIndex, e.RowIndex].Value, false);
+                bool added = e.RowIndex == rows.Count;
+                if (Convert.ToString(value) == Convert.ToString(added ? null : Read(rows[e.RowIndex], column.FieldName))) return;
+                BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(value);
+                ValidatingEditor?.Invoke(this, args);
                 dgv.Rows[e.RowIndex].ErrorText = args.Valid ? "" : args.ErrorText;
-                if (args.Valid) changed.Remove(rows[e.RowIndex]);
-                else dgv.RowHeadersVisible = e.Cancel = true;
+                if (!args.Valid)
+                {
+                    filling = true;
+                    try { dgv[e.ColumnIndex, e.RowIndex].Value = ComboItem(column, added ? null : Read(rows[e.RowIndex], column.FieldName), true); }
+                    finally { filling = false; }
+                    return;
+                }
+                if (added) AddItemRow();
+                Write(rows[e.RowIndex], column.FieldName, value);
+                changed.Add(rows[e.RowIndex]);
+                if (added) NewRowAdded(e.RowIndex);
             };
+            dgv.Validating += (s, e) => e.Cancel = !filling && !RowValid(focused);
             dgv.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             dgv.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClick?.Invoke(this, EventArgs.Empty); };
             dgv.CellMouseDown += (s, e) =>
