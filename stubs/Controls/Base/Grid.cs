@@ -66,7 +66,8 @@ namespace Retail.Component.Base
     /// <summary>
     /// The rows of a UGridControl. A bound row whose HIDE is "1" is left out until the next
     /// binding; a row hidden later stays, greyed. A changed or added row is validated
-    /// (ValidateRow) when it is left and stays focused, showing its error, while it is invalid.
+    /// (ValidateRow) when it is left: while it is invalid it shows its error, and a move to
+    /// another row leaves it focused. A new-item row (the blank last row) takes new rows.
     /// </summary>
     public class UGridView : BaseView
     {
@@ -203,6 +204,7 @@ namespace Retail.Component.Base
                 c.HeaderText = column.Caption ?? column.FieldName;
                 c.Width = column.Width;
                 c.Tag = column;
+                c.SortMode = DataGridViewColumnSortMode.NotSortable;
                 c.ReadOnly = !column.OptionsColumn.AllowEdit || property == null || !property.CanWrite;
                 if (property != null && combo == null) c.ValueType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 if (column.ColumnEdit != null) c.DefaultCellStyle.Format = column.ColumnEdit.DisplayFormat.FormatString;
@@ -260,10 +262,16 @@ namespace Retail.Component.Base
             if (index < 0 || index >= rows.Count || !changed.Contains(rows[index])) return true;
             ValidateRowEventArgs args = new ValidateRowEventArgs(index, rows[index]);
             ValidateRow?.Invoke(this, args);
-            Dgv.Rows[index].ErrorText = args.Valid ? "" : args.ErrorText;
+            ShowError(index, args.Valid ? "" : args.ErrorText);
             if (args.Valid) changed.Remove(rows[index]);
-            else Dgv.RowHeadersVisible = true;
             return args.Valid;
+        }
+
+        /// <summary>Shows a row's error (none when empty) at its row header.</summary>
+        void ShowError(int index, string error)
+        {
+            Dgv.Rows[index].ErrorText = error;
+            if (!string.IsNullOrEmpty(error)) Dgv.RowHeadersVisible = true;
         }
 
         /// <summary>A combo column's cell shows an item's text for its value: the text for a value (or back).</summary>
@@ -315,7 +323,7 @@ namespace Retail.Component.Base
                 if (Convert.ToString(value) == Convert.ToString(added ? null : Read(rows[e.RowIndex], column.FieldName))) return;
                 BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(value);
                 ValidatingEditor?.Invoke(this, args);
-                dgv.Rows[e.RowIndex].ErrorText = args.Valid ? "" : args.ErrorText;
+                ShowError(e.RowIndex, args.Valid ? "" : args.ErrorText);
                 if (!args.Valid)
                 {
                     filling = true;
@@ -328,7 +336,7 @@ namespace Retail.Component.Base
                 changed.Add(rows[e.RowIndex]);
                 if (added) NewRowAdded(e.RowIndex);
             };
-            dgv.Validating += (s, e) => e.Cancel = !filling && !RowValid(focused);
+            dgv.Validating += delegate { if (!filling) RowValid(focused); };
             dgv.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             dgv.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClick?.Invoke(this, EventArgs.Empty); };
             dgv.CellMouseDown += (s, e) =>
