@@ -23,14 +23,9 @@ namespace Retail.Object
             return Answer != null ? Answer(text, caption) : MessageBox.Show(text, caption, buttons, icon);
         }
 
-        /// <summary>With islanguagecode the text and caption are codes of the language table.</summary>
-        public static DialogResult Shows(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, bool islanguagecode)
+        /// <summary>The last flag is not used by the stand-in.</summary>
+        public static DialogResult Shows(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, bool flag)
         {
-            if (islanguagecode)
-            {
-                text = LoginLanguage.Instance.GetValue(text);
-                caption = LoginLanguage.Instance.GetValue(caption);
-            }
             return Show(text, caption, buttons, icon);
         }
 
