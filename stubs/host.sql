@@ -145,6 +145,17 @@ CREATE TABLE POSDRental (
   PRIMARY KEY (Store_CODE, POS_CODE, HNO, SEQ)
 );
 
+-- The POS's function buttons that a merchant's expansion handles (each passed to ActionOnFunction).
+CREATE TABLE POSFunction (
+  Merchant varchar(20) NOT NULL,
+  ButtonValue varchar(10) NOT NULL,
+  Name varchar(50) NOT NULL,
+  PRIMARY KEY (Merchant, ButtonValue)
+);
+INSERT INTO POSFunction VALUES ('EVRIREX', '100659', 'Booking manager'), ('EVRIREX', '100660', 'Work close'),
+  ('EVRIREX', '100661', 'Passport number'), ('EVRIREX', '100662', 'Credit payment'), ('EVRIREX', '100663', 'Rental'),
+  ('EVRIREX', '100665', 'Rental return');
+
 DELIMITER //
 -- The store's customers whose code or name is like @Search, in @UserGroup and @ManageSection ('' any),
 -- of kind @Bringup ('C') or @Salary ('E'); both '' give every kind.
