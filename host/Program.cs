@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Retail.Object;
+using Retail.POS;
 
 namespace Retail.Host
 {
@@ -25,6 +26,11 @@ namespace Retail.Host
                 HostLogin.Login(settings, "EVRIREX");
                 Type screen = Assembly.Load("Retail.Expansion").GetType("Retail.Expansion.EVRIREX." + args[1], true);
                 Application.Run((Form)Activator.CreateInstance(screen));
+            }
+            else
+            {
+                HostLogin.Login(settings, args[1]);
+                Application.Run(new frmPOS(args[1]));
             }
             return 0;
         }
