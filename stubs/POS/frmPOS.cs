@@ -1,5 +1,5 @@
 // Stand-in for the POS host program's sale window: a plain window over POSSale with the bill's lines,
-// an item-code entry, pay, refund and a button for each function code of the merchant's expansion
+// an item-code entry, pay, refund, the bill's customer and a button for each function code of the merchant's expansion
 // (host table POSFunction). The merchant's login object of the expansion is reached by name, as the
 // host reaches its plug-in (the stand-ins do not reference it).
 using System;
@@ -21,7 +21,7 @@ namespace Retail.POS
         readonly TextBox m_Entry = new TextBox { Name = "Entry", Width = 160 };
 
         /// <summary>A sale with the merchant's expansion on the logged-in POS. The entry takes an item code
-        /// (Enter adds it) or a bill number (for Refund and for finding an original bill).</summary>
+        /// (Enter adds it), a bill number (for Refund and for finding an original bill) or a customer.</summary>
         public frmPOS(string merchant)
         {
             Sale = new POSSale(merchant) { AskBillNo = () => m_Entry.Text };
@@ -33,6 +33,7 @@ namespace Retail.POS
             m_Buttons.Controls.Add(m_Entry);
             AddButton("Pay", "Pay", Sale.Pay);
             AddButton("Refund", "Refund", () => Sale.Refund(m_Entry.Text));
+            AddButton("Customer", "Customer", () => Sale.SearchCustomer(m_Entry.Text, "", "C", "", "E", false));
             CommandParameter cmd = new CommandParameter("SELECT ButtonValue, Name FROM POSFunction WHERE Merchant = @Merchant ORDER BY ButtonValue") { CommandType = CommandType.Text };
             cmd.AddParameter("@Merchant", merchant);
             new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.GetDataSetProc(ref cmd);
@@ -92,7 +93,7 @@ namespace Retail.POS
             m_Lines.Items.Clear();
             foreach (POSD d in Sale.POSH.POSDList)
                 m_Lines.Items.Add(new ListViewItem(new[] { d.Item.Item_CODE, d.Item.Name, d.Quantity.ToString("0.###"), d.Price.ToString("N0"), d.Amount.ToString("N0") }));
-            m_Total.Text = string.Format("Total {0:N0}", Sale.POSH.Total)
+            m_Total.Text = string.Format("Customer {0}    Total {1:N0}", Sale.POSH.Customer == null ? "-" : Sale.POSH.Customer.Name, Sale.POSH.Total)
                 + (Sale.LastPOSH == null ? "" : string.Format("    Last bill {0}: {1:N0}", Sale.LastPOSH.HNO, Sale.LastPOSH.Total));
         }
     }
