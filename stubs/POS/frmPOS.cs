@@ -44,6 +44,7 @@ namespace Retail.POS
             }
             Controls.AddRange(new Control[] { m_Lines, m_Total, m_Buttons, m_Booking, m_Head });
 
+            m_Booking.Visible = merchant == "EVRIREX";
             if (merchant == "BRIVEMEX") m_Head.Text += " / US dollar: " + Login(merchant).USDollarCode;
             if (merchant == "EVRIREX")
             {
