@@ -210,6 +210,8 @@ namespace Retail.Component.Base
         protected override void OnValueChanged(EventArgs e)
         {
             base.OnValueChanged(e);
+            // The text follows the value before the change is told (Mono updates it only afterwards).
+            UpdateEditText();
             EditValueChanged?.Invoke(this, e);
         }
 
