@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
+using Retail.DataAccess;
+using Retail.DataLayer;
 using Retail.Expansion.EVRIREX;
 using Retail.Object;
 using Retail.POS;
@@ -129,6 +132,139 @@ namespace Retail.Expansion.Tests
             Assert.Same(LoginEVRIREX.Instance.Header, changed);
             Assert.Equal(list[0].RDate + list[0].RNO, LoginEVRIREX.Instance.GroupCode);
             Assert.Equal(new[] { "Saved.", "Saved.", "The data was deleted." }, boxes);
+        }
+
+        [Theory]
+        [InlineData(true, "0", "", "잡화매장에서는 예약중인 행사는 선택할 수 없습니다.")]
+        [InlineData(false, "1", "02", "진행했던 POS와 현재 POS는 같아야 합니다.")]
+        public void SelectingIsRefusedOnAGeneralGoodsPOSAndForABookingInProgressOnAnother(bool generalgoods, string rstate, string pos, string message)
+        {
+            DateTime day = new DateTime(2033, 2, generalgoods ? 12 : 13);
+            EVRIREX_Header booking = Booking(day, rstate, pos);
+            LoginEVRIREX.Instance.IsOther = generalgoods;
+
+            Assert.True(Modal<frmPOSAgentManager>(() => Function(new POSSale("EVRIREX"), "100659"), f =>
+            {
+                Search(f, day);
+                Click(f, "btnSelect");
+                Assert.Equal(DialogResult.None, f.DialogResult);
+            }));
+
+            Assert.Equal(new[] { message }, boxes);
+            Assert.False(LoginEVRIREX.Instance.IsSelected);
+            EVRIREX_Header read = Bookings(day).Single();
+            Assert.Equal(new[] { rstate, pos }, new[] { read.RState, read.POS_CODE });
+        }
+
+        [Theory]
+        [InlineData("", "KR", "", "여행사를 선택하세요", "ucCSAgent")]
+        [InlineData("Sunrise", "", "", "국가를 선택하세요", "cboNation")]
+        [InlineData("Sunrise", "KR", "none", "화페를 선택하세요", "cboCurrency")]
+        public void SaveIsRefusedWithTheMessageAndFocusOnTheMissingField(string agency, string nation, string currency, string message, string focused)
+        {
+            DateTime day = new DateTime(2033, 3, 14);
+            Assert.True(Modal<frmPOSAgentManager>(() => Function(new POSSale("EVRIREX"), "100659"), f =>
+            {
+                Search(f, day);
+                Click(f, "btnNew");
+                if (agency != "") Agent(f, agency);
+                Find<UMonthCalender>(f, "calBookingDate").DateTime = day;
+                Find<UComboBox>(f, "cboNation").EditValue = nation;
+                if (currency != "") Find<UComboBox>(f, "cboCurrency").EditValue = currency;
+                Click(f, "btnSave");
+                Assert.True(Find<Control>(f, focused).ContainsFocus);
+            }));
+
+            Assert.Equal(new[] { message }, boxes);
+            Assert.Empty(Bookings(day));
+        }
+
+        static void Sql(string sql, string value)
+        {
+            CommandParameter cmd = new CommandParameter(sql) { CommandType = CommandType.Text };
+            cmd.AddParameter("@V", value);
+            new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.ExecProc(ref cmd);
+        }
+
+        /// <summary>The selected booking in progress on this POS, with a paid bill of 2 x I001 and a free I005.</summary>
+        static POSSale SaleOfSelectedBooking(DateTime day)
+        {
+            LoginEVRIREX.Instance.Header = Booking(day, "1", LoginPOS.Instance.POSCode);
+            POSSale sale = new POSSale("EVRIREX");
+            sale.AddItem("I001", 2);
+            sale.AddItem("I005");
+            Modal<frmPOSSelectCustomers>(sale.Pay, f =>
+            {
+                Find<CheckedListBox>(f, "").SetItemChecked(0, true);
+                f.DialogResult = DialogResult.OK;
+            });
+            return sale;
+        }
+
+        /// <summary>Opened by 100660 or by the booking manager's work-close button. A0158 "0" prints the receipt
+        /// on closing unless the after-print box is ticked; "1" leaves it to the print button.</summary>
+        [Theory]
+        [InlineData(15, "btnWorkClose", "1", false, false)]
+        [InlineData(16, "100660", "0", false, true)]
+        [InlineData(17, "100660", "0", true, false)]
+        public void WorkCloseSavesTheFiguresOfTheBookingsSalesAndPrintsAsSet(int date, string from, string a0158, bool afterprint, bool printed)
+        {
+            DateTime day = new DateTime(2033, 4, date);
+            POSSale sale = SaleOfSelectedBooking(day);
+            EVRIREX_Header booking = LoginEVRIREX.Instance.Header;
+            string printer = Path.Combine(Path.GetDirectoryName(LoginSystem.Instance.ConfigFile), HostLogin.ReadSettings(LoginSystem.Instance.ConfigFile)["PrinterFile"]);
+            File.Delete(printer);
+            object completed = null;
+            EventHandler oncompleted = (s, e) => completed = s;
+            LoginEVRIREX.Instance.OnCompletedWorkClose += oncompleted;
+            Sql("UPDATE BASD SET Field1 = @V WHERE BAS_CODE = 'A0158'", a0158);
+            Action<frmAgentWorkClose> close = f =>
+            {
+                Assert.Equal(new[] { "Sunrise Travel", "(3)", "10.00" }, new[] { "lblAgentName", "lblCQuantity", "lblAchievedRate" }.Select(n => Find<Control>(f, n).Text));
+                Assert.Equal(a0158 == "1", Find<Button>(Find<ucReceiptLabelLayoutPreview>(f, "ucReceipt"), "Print").Visible);
+                Find<UNumericUpDown>(f, "txtGuideApplyAmount").EditValue = 1000;
+                Find<UCheckBox>(f, "chkGuideTaxInclude").Checked = true;
+                Find<UNumericUpDown>(f, "txtKBApplyAmount").EditValue = 500;
+                if (afterprint) Click(f, "chkAfterPrint");
+                Click(f, "btnWorkClose");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            };
+            try
+            {
+                if (from == "100660") Assert.True(Modal(() => Function(sale, "100660"), close));
+                else Modal<frmPOSAgentManager>(() => Function(sale, "100659"), m =>
+                {
+                    Search(m, day);
+                    Assert.True(Modal(() => Click(m, "btnWorkClose"), close));
+                });
+            }
+            finally
+            {
+                Sql("UPDATE BASD SET Field1 = @V WHERE BAS_CODE = 'A0158'", "1");
+                LoginEVRIREX.Instance.OnCompletedWorkClose -= oncompleted;
+            }
+
+            EVRIREX_Header read = Bookings(day).Single();
+            Assert.Equal("2", read.RState);
+            Assert.Equal(DateTime.Now.Date, DateUtil.Instance.ToDateTime(read.EndDate).Date);
+            EVRIREX_WorkClose w = read.WorkClose;
+            Assert.Equal(new[] { 10m, 3m, 3m, 1m, 1000m, 2901m, 99m, 500m, 1500m, 0m },
+                new[] { w.AchievedRate, w.CQuantity, w.KBCQuantity, w.ServiceCount, w.GuideApplyAmount, w.GuideCommission, w.GuideTax, w.KBApplyAmount, w.KBCommission, w.KBTax });
+            Assert.Equal(booking.RNO, ((EVRIREX_Header)completed).RNO);
+            Assert.Equal(new[] { "정산 처리하시겠습니까?" }, boxes);
+            Assert.Equal(printed, File.Exists(printer));
+            if (printed) Assert.Contains("GuideCommission: 2901", File.ReadAllText(printer));
+        }
+
+        [Fact]
+        public void WorkCloseOpensOnlyOnAnEmptyBill()
+        {
+            POSSale sale = SaleOfSelectedBooking(new DateTime(2033, 5, 16));
+            sale.AddItem("I002");
+
+            Assert.False(Modal<frmAgentWorkClose>(() => Function(sale, "100660"), f => { }));
+            Assert.Single(sale.POSH.POSDList);
+            Assert.Empty(boxes);
         }
     }
 }
