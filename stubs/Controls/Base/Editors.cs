@@ -207,6 +207,13 @@ namespace Retail.Component.Base
                 : point == E_NumericPoint.POINT_3 || point == E_NumericPoint.Amt_3WithPoint ? 3 : 0;
         }
 
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            // Mono lays the text box under the spin buttons, where right-aligned digits hide.
+            if (Controls.Count == 2) Controls[1].Width = Controls[0].Left;
+        }
+
         protected override void OnValueChanged(EventArgs e)
         {
             base.OnValueChanged(e);
