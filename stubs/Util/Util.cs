@@ -97,14 +97,23 @@ namespace Retail.Util
             return d == DateTime.MinValue ? "" : d.ToString(Layouts[(int)format], CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Reads a two-digit year (the yy layouts) as 2000-2099.</summary>
+        static readonly CultureInfo ReadCulture = TwoDigitYears();
+        static CultureInfo TwoDigitYears()
+        {
+            CultureInfo c = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            c.DateTimeFormat.Calendar.TwoDigitYearMax = 2099;
+            return c;
+        }
+
         /// <summary>A date, or text in any of the layouts; DateTime.MinValue when there is no date.</summary>
         public DateTime ToDateTime(object value)
         {
             if (value is DateTime) return (DateTime)value;
             string s = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.InvariantCulture).Trim();
             DateTime d;
-            if (DateTime.TryParseExact(s, Layouts, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return d;
-            return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+            if (DateTime.TryParseExact(s, Layouts, ReadCulture, DateTimeStyles.None, out d)) return d;
+            return DateTime.TryParse(s, ReadCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
         }
     }
 }
