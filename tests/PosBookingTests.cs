@@ -19,7 +19,7 @@ namespace Retail.Expansion.Tests
     /// <summary>The EVRIREX booking manager (100659) and work close (100660), opened by the real expansion's
     /// ActionOnFunction on the POS stand-in and driven through their controls.</summary>
     [Collection("host")]
-    public class PosBookingTests
+    public class PosBookingTests : IDisposable
     {
         readonly List<string> boxes = new List<string>();
 
@@ -27,6 +27,12 @@ namespace Retail.Expansion.Tests
         {
             UMessageBox.Answer = (text, caption) => { boxes.Add(text); return DialogResult.Yes; };
             LoginEVRIREX.Instance.IsOther = LoginPOS.Instance.GeneralGoods;
+            LoginEVRIREX.Instance.ClearSelecting();
+        }
+
+        public void Dispose()
+        {
+            UMessageBox.Answer = null;
             LoginEVRIREX.Instance.ClearSelecting();
         }
 
