@@ -67,7 +67,8 @@ namespace Retail.Component.Base
     /// The rows of a UGridControl. A bound row whose HIDE is "1" is left out until the next
     /// binding; a row hidden later stays, greyed. A changed or added row is validated
     /// (ValidateRow) when it is left: while it is invalid it shows its error, and a move to
-    /// another row leaves it focused. A new-item row (the blank last row) takes new rows.
+    /// another row or out of the grid leaves it focused. A new-item row (the blank last row) takes
+    /// new rows.
     /// </summary>
     public class UGridView : BaseView
     {
@@ -336,7 +337,7 @@ namespace Retail.Component.Base
                 changed.Add(rows[e.RowIndex]);
                 if (added) NewRowAdded(e.RowIndex);
             };
-            dgv.Validating += delegate { if (!filling) RowValid(focused); };
+            dgv.Validating += (s, e) => { if (!filling && !RowValid(focused)) e.Cancel = true; };
             dgv.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             dgv.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClick?.Invoke(this, EventArgs.Empty); };
             dgv.CellMouseDown += (s, e) =>
