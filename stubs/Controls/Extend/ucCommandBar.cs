@@ -1,6 +1,7 @@
 // Stand-in for the host framework's command bars (Retail.Component.Extend.ucCommandBar, ucCommandBarExt):
 // a row of buttons (new, search, refresh, save, delete, print and four user buttons) whose clicks
-// raise the bar's events. The extended bar also keeps the chosen store.
+// raise the bar's events once the screen's controls validate (a grid with an invalid row does not).
+// The extended bar also keeps the chosen store.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -32,7 +33,7 @@ namespace Retail.Component.Extend
         Button Add(Func<EventHandler> handler)
         {
             Button b = new Button { AutoSize = true };
-            if (handler != null) b.Click += (s, e) => handler()?.Invoke(this, e);
+            if (handler != null) b.Click += (s, e) => { if (FindForm()?.ValidateChildren() != false) handler()?.Invoke(this, e); };
             m_Bar.Controls.Add(b);
             return b;
         }
