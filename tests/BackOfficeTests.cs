@@ -138,7 +138,7 @@ namespace Retail.Expansion.Tests
         }
 
         [Fact]
-        public void NewBookingIsSavedWithItsNationsCurrencyAndItsGuidesPhone()
+        public void NewBookingIsSavedWithTheNationsCurrencyAndTheGuidesPhoneThenChanged()
         {
             DateTime day = new DateTime(2033, 1, 14, 15, 0, 0);
             using (frmAgentManager form = OpenBookings(day))
@@ -152,12 +152,18 @@ namespace Retail.Expansion.Tests
                 Assert.Equal("010-2000-0001", Find<UTextBox>(form, "txtGuidePhone1").Text);
                 Find<UNumericUpDown>(form, "txtVisitorCount").Value = 25;
                 Click(form, "(&S)");
-                Assert.Equal(1, Grid(form, "gridAgentList").Rows.Count);
+                EVRIREX_Header h = Bookings(day).Single();
+                Assert.Equal(new object[] { "A002", "CN", "CNY", 25, "0", "0", "20330114150000", "G001", "010-2000-0001" },
+                    new object[] { h.Agent_CODE, h.Nation, h.Currency, h.VisitorCount, h.RState, h.HIDE, h.BookingDate, h.CustomerList.Single().Customer_CODE, h.CustomerList.Single().Phone });
+
+                // The saved booking stays focused: a guide taken out and a count changed are saved on it.
+                Search(form, "ucCSGuide1", "");
+                Find<UNumericUpDown>(form, "txtVisitorCount").Value = 30;
+                Click(form, "(&S)");
+                EVRIREX_Header changed = Bookings(day).Single();
+                Assert.Equal(new object[] { h.RNO, 30, 0 }, new object[] { changed.RNO, changed.VisitorCount, changed.CustomerList.Count });
             }
-            EVRIREX_Header h = Bookings(day).Single();
-            Assert.Equal(new object[] { "A002", "CN", "CNY", 25, "0", "0", "20330114150000", "G001", "010-2000-0001" },
-                new object[] { h.Agent_CODE, h.Nation, h.Currency, h.VisitorCount, h.RState, h.HIDE, h.BookingDate, h.CustomerList.Single().Customer_CODE, h.CustomerList.Single().Phone });
-            Assert.Equal(new[] { "Saved." }, boxes);
+            Assert.Equal(new[] { "Saved.", "Saved." }, boxes);
         }
 
         [Theory]
