@@ -176,6 +176,7 @@ namespace Retail.Component.Base
             container?.Add(this);
             Maximum = 999999999999m;
             Minimum = -Maximum;
+            TextAlign = HorizontalAlignment.Right;
         }
 
         public RepositoryItem Properties { get; } = new RepositoryItem();
