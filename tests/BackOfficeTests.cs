@@ -95,7 +95,7 @@ namespace Retail.Expansion.Tests
         [Fact]
         public void BookingListIsNarrowedByDateRangeStateAndAgency()
         {
-            DateTime day = new DateTime(2033, 1, 10, 11, 0, 0);
+            DateTime day = new DateTime(2035, 1, 10, 11, 0, 0);
             Booking(day, "A001", "0");
             Booking(day, "A002", "1");
             Booking(day, "A001", "2");
@@ -118,7 +118,7 @@ namespace Retail.Expansion.Tests
         [Fact]
         public void FocusingABookingFillsTheDetailAndTheReceipt()
         {
-            DateTime day = new DateTime(2033, 1, 12, 9, 30, 0);
+            DateTime day = new DateTime(2035, 1, 12, 9, 30, 0);
             Booking(day, "A001", "0");
             Booking(day, "A002", "0", "G001", "G002");
             using (frmAgentManager form = OpenBookings(day))
@@ -140,7 +140,7 @@ namespace Retail.Expansion.Tests
         [Fact]
         public void NewBookingIsSavedWithTheNationsCurrencyAndTheGuidesPhoneThenChanged()
         {
-            DateTime day = new DateTime(2033, 1, 14, 15, 0, 0);
+            DateTime day = new DateTime(2035, 1, 14, 15, 0, 0);
             using (frmAgentManager form = OpenBookings(day))
             {
                 Click(form, "(&N)");
@@ -153,7 +153,7 @@ namespace Retail.Expansion.Tests
                 Find<UNumericUpDown>(form, "txtVisitorCount").Value = 25;
                 Click(form, "(&S)");
                 EVRIREX_Header h = Bookings(day).Single();
-                Assert.Equal(new object[] { "A002", "CN", "CNY", 25, "0", "0", "20330114150000", "G001", "010-2000-0001" },
+                Assert.Equal(new object[] { "A002", "CN", "CNY", 25, "0", "0", "20350114150000", "G001", "010-2000-0001" },
                     new object[] { h.Agent_CODE, h.Nation, h.Currency, h.VisitorCount, h.RState, h.HIDE, h.BookingDate, h.CustomerList.Single().Customer_CODE, h.CustomerList.Single().Phone });
 
                 // The saved booking stays focused: a guide taken out and a count changed are saved on it.
@@ -172,7 +172,7 @@ namespace Retail.Expansion.Tests
         [InlineData("cboCurrency", "화페를 선택하세요")]
         public void SaveIsRefusedWithTheMessageAndFocusOnTheMissingField(string missing, string message)
         {
-            DateTime day = new DateTime(2033, 1, 16, 10, 0, 0);
+            DateTime day = new DateTime(2035, 1, 16, 10, 0, 0);
             using (frmAgentManager form = OpenBookings(day))
             {
                 Click(form, "(&N)");
@@ -190,7 +190,7 @@ namespace Retail.Expansion.Tests
         [Fact]
         public void DeleteHidesTheBookingAndItLeavesTheList()
         {
-            DateTime day = new DateTime(2033, 1, 18, 10, 0, 0);
+            DateTime day = new DateTime(2035, 1, 18, 10, 0, 0);
             EVRIREX_Header first = Booking(day, "A001", "0");
             EVRIREX_Header second = Booking(day, "A002", "0");
             using (frmAgentManager form = OpenBookings(day))
@@ -208,7 +208,7 @@ namespace Retail.Expansion.Tests
         [Fact]
         public void CopyAsNewSavesANewBookingWithTheSameDetail()
         {
-            DateTime day = new DateTime(2033, 1, 20, 10, 0, 0);
+            DateTime day = new DateTime(2035, 1, 20, 10, 0, 0);
             EVRIREX_Header source = Booking(day, "A002", "2", "G003");
             using (frmAgentManager form = OpenBookings(day))
             {
