@@ -67,8 +67,8 @@ namespace Retail.Component.Base
     /// The rows of a UGridControl. A bound row whose HIDE is "1" is left out until the next
     /// binding; a row hidden later stays, greyed. A changed or added row is validated
     /// (ValidateRow) when it is left: while it is invalid it shows its error, and a move to
-    /// another row or out of the grid leaves it focused. A new-item row (the blank last row) takes
-    /// new rows.
+    /// another row or out of the grid leaves it focused, until Esc drops its changes (an added row
+    /// leaves the list). A new-item row (the blank last row) takes new rows.
     /// </summary>
     public class UGridView : BaseView
     {
@@ -90,6 +90,7 @@ namespace Retail.Component.Base
         readonly List<object> rows = new List<object>();
         readonly HashSet<object> leftOut = new HashSet<object>();
         readonly HashSet<object> changed = new HashSet<object>();
+        readonly Dictionary<object, object[]> originals = new Dictionary<object, object[]>();
         int focused = -1;
         bool filling;
         UGridControl grid;
@@ -152,6 +153,7 @@ namespace Retail.Component.Base
             source = list;
             leftOut.Clear();
             changed.Clear();
+            originals.Clear();
             foreach (object item in list) if (Read(item, "HIDE") as string == "1") leftOut.Add(item);
             // Mono's grid rebinds (moving to the first cell) when it first meets its BindingContext,
             // as a combo cell's editor does: let it meet it now, before there are rows.
@@ -264,8 +266,30 @@ namespace Retail.Component.Base
             ValidateRowEventArgs args = new ValidateRowEventArgs(index, rows[index]);
             ValidateRow?.Invoke(this, args);
             ShowError(index, args.Valid ? "" : args.ErrorText);
-            if (args.Valid) changed.Remove(rows[index]);
+            if (args.Valid) { changed.Remove(rows[index]); originals.Remove(rows[index]); }
             return args.Valid;
+        }
+
+        /// <summary>The values of a row's properties, or (values given) puts them back.</summary>
+        static object[] Values(object item, object[] values = null)
+        {
+            PropertyInfo[] properties = Array.FindAll(item.GetType().GetProperties(), p => p.CanWrite && p.GetIndexParameters().Length == 0);
+            for (int i = 0; values != null && i < properties.Length; i++) properties[i].SetValue(item, values[i]);
+            return Array.ConvertAll(properties, p => p.GetValue(item));
+        }
+
+        /// <summary>Esc: the focused row's unvalidated changes are dropped; an added row leaves the list.</summary>
+        void CancelRow()
+        {
+            object row = GetFocusedRow();
+            if (row == null || !changed.Remove(row)) return;
+            object[] values;
+            if (originals.TryGetValue(row, out values)) Values(row, values);
+            else source.Remove(row);
+            originals.Remove(row);
+            Dgv.Rows[focused].ErrorText = "";
+            Reload();
+            FocusRow(Math.Min(focused, rows.Count - 1), true);
         }
 
         /// <summary>Shows a row's error (none when empty) at its row header.</summary>
@@ -322,6 +346,7 @@ namespace Retail.Component.Base
                 object value = ComboItem(column, dgv[e.ColumnIndex, e.RowIndex].Value, false);
                 bool added = e.RowIndex == rows.Count;
                 if (Convert.ToString(value) == Convert.ToString(added ? null : Read(rows[e.RowIndex], column.FieldName))) return;
+                if (!added && !changed.Contains(rows[e.RowIndex]) && !originals.ContainsKey(rows[e.RowIndex])) originals[rows[e.RowIndex]] = Values(rows[e.RowIndex]);
                 BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(value);
                 ValidatingEditor?.Invoke(this, args);
                 ShowError(e.RowIndex, args.Valid ? "" : args.ErrorText);
@@ -338,7 +363,11 @@ namespace Retail.Component.Base
                 if (added) NewRowAdded(e.RowIndex);
             };
             dgv.Validating += (s, e) => { if (!filling && !RowValid(focused)) e.Cancel = true; };
-            dgv.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
+            dgv.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Escape) CancelRow();
+                KeyDown?.Invoke(this, e);
+            };
             dgv.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClick?.Invoke(this, EventArgs.Empty); };
             dgv.CellMouseDown += (s, e) =>
             {
