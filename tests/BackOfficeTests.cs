@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
-using Retail.DataAccess;
-using Retail.DataLayer;
 using Retail.Expansion.EVRIREX;
 using Retail.Object;
 using Retail.Util;
@@ -16,27 +13,8 @@ namespace Retail.Expansion.Tests
 {
     /// <summary>The back office's two screens, driven through their controls, read back from the database.</summary>
     [Collection("host")]
-    public class BackOfficeTests : IDisposable
+    public class BackOfficeTests : HostTest
     {
-        readonly List<string> boxes = new List<string>();
-
-        public BackOfficeTests() { UMessageBox.Answer = (text, caption) => { boxes.Add(text); return DialogResult.OK; }; }
-
-        public void Dispose() { UMessageBox.Answer = null; }
-
-        static BLYHC BL { get { return LoginEVRIREX.Instance.BLYHC; } }
-
-        static IEnumerable<Control> All(Control c) { return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All)); }
-
-        static T Find<T>(Control form, string name) where T : Control { return All(form).OfType<T>().First(c => c.Name == name); }
-
-        /// <summary>Clicks the button whose text ends with key, e.g. "(&amp;S)".</summary>
-        static void Click(Control form, string key)
-        {
-            All(form).OfType<Button>().First(b => b.Text.EndsWith(key)).PerformClick();
-            Application.DoEvents();
-        }
-
         static T Open<T>() where T : Form, new()
         {
             T form = new T();
@@ -45,43 +23,9 @@ namespace Retail.Expansion.Tests
             return form;
         }
 
-        static void Search(Control form, string name, string typed)
-        {
-            ucCustomerSearch cs = Find<ucCustomerSearch>(form, name);
-            cs.txtSearch.Text = typed;
-            All(cs).OfType<Button>().First(b => b.Text == "...").PerformClick();
-        }
-
-        static DataGridView Grid(Control form, string name) { return Find<UGridControl>(form, name).Grid; }
-
         static UGridView View(Control form, string name) { return (UGridView)Find<UGridControl>(form, name).MainView; }
 
-        static void Sql(string sql)
-        {
-            CommandParameter cmd = new CommandParameter(sql) { CommandType = CommandType.Text };
-            new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.ExecProc(ref cmd);
-        }
-
         #region frmAgentManager
-
-        /// <summary>A booking of the day saved through BLYHC, with guides (type 0) given by code.</summary>
-        static EVRIREX_Header Booking(DateTime day, string agent, string state, params string[] guides)
-        {
-            EVRIREX_Header h = new EVRIREX_Header
-            {
-                Store_CODE = "S001", RState = state, Agent_CODE = agent, Nation = "US", Currency = "USD", VisitorCount = 20, CarNo = "77B" + agent,
-                RDate = DateUtil.Instance.GetFormatString(DateTime.Now, DateUtil.DateTimeFormat.YearMonthDayWithColon),
-                BookingDate = DateUtil.Instance.GetFormatString(day, DateUtil.DateTimeFormat.DT_FORMAT04), RowState = E_RowState.Created
-            };
-            foreach (string g in guides) h.CustomerList.Add(new EVRIREX_Customer { Type = "0", Customer_CODE = g, Phone = "010-" + g, RowState = E_RowState.Created });
-            BL.SaveData(h, false);
-            return h;
-        }
-
-        static List<EVRIREX_Header> Bookings(DateTime day)
-        {
-            return BL.GetHeaderList("S001", day.ToString("yyyy-MM-dd"), day.ToString("yyyy-MM-dd 23:59"), "", "");
-        }
 
         /// <summary>Opens the booking screen on the range of one day.</summary>
         static frmAgentManager OpenBookings(DateTime day)
@@ -227,12 +171,11 @@ namespace Retail.Expansion.Tests
 
         static List<EVRIREX_AgentAmount> Amounts() { return BL.GetAgentAmountList("S001"); }
 
-        /// <summary>The screen on the store's amounts: none, or Sunrise Travel's.</summary>
-        static frmAgentAmountSet OpenAmounts(bool sunrise)
+        /// <summary>The screen on the store's one amount row: Sunrise Travel's.</summary>
+        static frmAgentAmountSet OpenAmounts()
         {
             Sql("DELETE FROM EVRIREX_AgentAmount");
-            if (sunrise)
-                BL.SaveData(new List<EVRIREX_AgentAmount> { new EVRIREX_AgentAmount { Store_CODE = "S001", Agent_CODE = "A001", CategoryCode1 = "L01", ApplyAmount1 = 1000, RowState = E_RowState.Insert } });
+            BL.SaveData(new List<EVRIREX_AgentAmount> { new EVRIREX_AgentAmount { Store_CODE = "S001", Agent_CODE = "A001", CategoryCode1 = "L01", ApplyAmount1 = 1000, RowState = E_RowState.Insert } });
             return Open<frmAgentAmountSet>();
         }
 
@@ -248,7 +191,7 @@ namespace Retail.Expansion.Tests
         [Fact]
         public void AmountScreenListsTheStoresRowsAndOffersAgenciesAndVisibleCategories()
         {
-            using (frmAgentAmountSet form = OpenAmounts(true))
+            using (frmAgentAmountSet form = OpenAmounts())
             {
                 DataGridView grid = Grid(form, "gridAgentAmount");
                 Assert.Equal(new object[] { "S001", "Sunrise Travel", "Cosmetics", 1000m }, new[] { "colStore_CODE", "colAgent_CODE", "colCategoryCode1", "colApplyAmount1" }.Select(c => grid[c, 0].Value));
@@ -261,7 +204,7 @@ namespace Retail.Expansion.Tests
         [Fact]
         public void RowAddedInTheGridGetsTheStoreAndIsSavedAsNew()
         {
-            using (frmAgentAmountSet form = OpenAmounts(true))
+            using (frmAgentAmountSet form = OpenAmounts())
             {
                 DataGridView grid = Grid(form, "gridAgentAmount");
                 Type(grid, 1, "colAgent_CODE", "Blue Sky Tours");
@@ -278,7 +221,7 @@ namespace Retail.Expansion.Tests
         [Fact]
         public void EditedRowIsSavedAsChanged()
         {
-            using (frmAgentAmountSet form = OpenAmounts(true))
+            using (frmAgentAmountSet form = OpenAmounts())
             {
                 Type(Grid(form, "gridAgentAmount"), 0, "colApplyAmount1", 1500m);
                 Click(form, "(&S)");
@@ -292,13 +235,13 @@ namespace Retail.Expansion.Tests
         [InlineData("key")]
         public void DeletedRowIsSavedHiddenAndRestoredByTheMenu(string way)
         {
-            using (frmAgentAmountSet form = OpenAmounts(true))
+            using (frmAgentAmountSet form = OpenAmounts())
             {
                 DataGridView grid = Grid(form, "gridAgentAmount");
                 grid.CurrentCell = grid[1, 0];
                 if (way == "button") Click(form, "(&D)");
                 else if (way == "menu") grid.ContextMenuStrip.Items[0].PerformClick();
-                else typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+                else Key(grid, Keys.Delete);
                 Click(form, "(&S)");
                 Assert.Equal("1", Amounts().Single().HIDE);
                 grid.ContextMenuStrip.Items[1].PerformClick();
@@ -312,7 +255,7 @@ namespace Retail.Expansion.Tests
         [InlineData("Sunrise Travel", "The agency is already listed.")]
         public void RowWithoutAgencyOrWithAListedOneIsRefused(string agency, string message)
         {
-            using (frmAgentAmountSet form = OpenAmounts(true))
+            using (frmAgentAmountSet form = OpenAmounts())
             {
                 DataGridView grid = Grid(form, "gridAgentAmount");
                 Type(grid, 1, "colCategoryCode1", "Food");

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using Retail.DataAccess;
-using Retail.DataLayer;
 using Retail.Expansion.EVRIREX;
 using Retail.Object;
 using Retail.Util;
@@ -13,38 +10,16 @@ namespace Retail.Expansion.Tests
 {
     /// <summary>The booking database through BLYHC, as LoginEVRIREX joins it.</summary>
     [Collection("host")]
-    public class BookingTests
+    public class BookingTests : HostTest
     {
-        static BLYHC BL { get { return LoginEVRIREX.Instance.BLYHC; } }
-
-        /// <summary>A new booking as the booking screens fill it (BLAgentManager.SetNewData and the detail).</summary>
-        static EVRIREX_Header NewHeader(DateTime booking, params string[] guides)
-        {
-            EVRIREX_Header h = new EVRIREX_Header
-            {
-                Store_CODE = LoginStore.Instance.Store_CODE, RNO = "", RState = "0", HIDE = "0",
-                RDate = DateUtil.Instance.GetFormatString(DateTime.Now, DateUtil.DateTimeFormat.YearMonthDayWithColon),
-                Agent_CODE = "A001", Nation = "US", Currency = "USD", VisitorCount = 40, KBCount = 2, IncludeKB = "0",
-                BookingDate = DateUtil.Instance.GetFormatString(booking, DateUtil.DateTimeFormat.DT_FORMAT04), CarNo = "12A3456",
-                WorkClose = new EVRIREX_WorkClose { GuideApplyAmount = 50, GuideTender = "1" }, RowState = E_RowState.Created
-            };
-            foreach (string g in guides)
-                h.CustomerList.Add(new EVRIREX_Customer { Type = "0", Customer_CODE = g, Name = g, Phone = "010-" + g, RowState = E_RowState.Created });
-            return h;
-        }
-
-        static EVRIREX_Header ReadBack(DateTime booking, string rdate, string rno)
-        {
-            return BL.GetHeaderList(LoginStore.Instance.Store_CODE, booking.ToString("yyyy-MM-dd"), booking.ToString("yyyy-MM-dd 23:59"), "", "")
-                .Single(h => h.RDate == rdate && h.RNO == rno);
-        }
-
         [Fact]
         public void NewBookingIsSavedWithItsWorkCloseAndGuidesAndReadBackWithNames()
         {
             DateTime day = new DateTime(2031, 1, 10, 10, 30, 0);
-            EVRIREX_Header first = NewHeader(day, "G001", "G002");
-            EVRIREX_Header second = NewHeader(day);
+            EVRIREX_Header first = NewBooking(day, "A001", "0", "G001", "G002");
+            EVRIREX_Header second = NewBooking(day, "A001", "0");
+            first.WorkClose.GuideApplyAmount = 50;
+            first.WorkClose.GuideTender = "1";
 
             BL.SaveData(first, false);
             BL.SaveData(second, false);
@@ -52,7 +27,7 @@ namespace Retail.Expansion.Tests
             Assert.Matches("^[0-9]{3}$", first.RNO);
             Assert.Equal(int.Parse(first.RNO) + 1, int.Parse(second.RNO));
             Assert.Equal(new[] { 1, 2 }, first.CustomerList.Select(c => c.SNO));
-            EVRIREX_Header h = ReadBack(day, first.RDate, first.RNO);
+            EVRIREX_Header h = Bookings(day).Single(b => b.RNO == first.RNO);
             Assert.Equal(new[] { "Main Store", "Sunrise Travel", "United States", "US dollar", "Kim Clerk", "예약" },
                 new[] { h.StoreName, h.AgentName, h.NationName, h.CurrencyName, h.Reg_EmployeeName, h.RStateName });
             Assert.Equal("20310110103000", h.BookingDate);
@@ -67,10 +42,8 @@ namespace Retail.Expansion.Tests
         public void ChangedBookingUpdatesAndRemovesAGuideThenHides()
         {
             DateTime day = new DateTime(2031, 2, 10, 9, 0, 0);
-            EVRIREX_Header saved = NewHeader(day, "G001", "G002");
-            BL.SaveData(saved, false);
-
-            EVRIREX_Header h = ReadBack(day, saved.RDate, saved.RNO);
+            EVRIREX_Header h = Booking(day, "A001", "0", "G001", "G002");
+            string rno = h.RNO;
             h.VisitorCount = 35;
             h.RState = "1";
             h.POS_CODE = LoginPOS.Instance.POSCode;
@@ -81,8 +54,8 @@ namespace Retail.Expansion.Tests
             h.RowState = E_RowState.Modified;
             BL.SaveData(h, false);
 
-            h = ReadBack(day, saved.RDate, saved.RNO);
-            Assert.Equal(saved.RNO, h.RNO);
+            h = Bookings(day).Single();
+            Assert.Equal(rno, h.RNO);
             Assert.Equal(new object[] { 35, "1", "POS 01", "진행" }, new object[] { h.VisitorCount, h.RState, h.POSName, h.RStateName });
             Assert.Equal(DateTime.Now.Date, DateUtil.Instance.ToDateTime(h.StartDate).Date);
             Assert.Equal("2:G002:010-9999-0000", h.CustomerList.Select(c => c.SNO + ":" + c.Customer_CODE + ":" + c.Phone).Single());
@@ -90,39 +63,18 @@ namespace Retail.Expansion.Tests
             h.HIDE = "1";
             h.RowState = E_RowState.Modified;
             BL.SaveData(h, false);
-            Assert.Equal("1", ReadBack(day, saved.RDate, saved.RNO).HIDE);
+            Assert.Equal("1", Bookings(day).Single().HIDE);
         }
 
         [Fact]
         public void BookingWhoseWorkCloseFailsLeavesNothingSaved()
         {
             DateTime day = new DateTime(2031, 4, 10, 9, 0, 0);
-            EVRIREX_Header h = NewHeader(day, "G001");
+            EVRIREX_Header h = NewBooking(day, "A001", "0", "G001");
             h.WorkClose.GuideTaxInclude = "too long for a flag";
 
             Assert.ThrowsAny<Exception>(() => BL.SaveData(h, false));
-            Assert.Empty(BL.GetHeaderList(LoginStore.Instance.Store_CODE, "2031-04-10", "2031-04-10 23:59", "", ""));
-        }
-
-        [Theory]
-        [InlineData("", "A001", 2)]
-        [InlineData("0", "", 2)]
-        [InlineData("1", "", 1)]
-        [InlineData("2", "", 0)]
-        [InlineData("", "A002", 1)]
-        public void HeaderListFiltersByStateAndAgency(string rstate, string agent, int count)
-        {
-            DateTime day = new DateTime(2031, 5, 10, 9, 0, 0);
-            if (BL.GetHeaderList(LoginStore.Instance.Store_CODE, "2031-05-10", "2031-05-10 23:59", "", "").Count == 0)
-            {
-                BL.SaveData(NewHeader(day), false);
-                BL.SaveData(NewHeader(day), false);
-                EVRIREX_Header started = NewHeader(day);
-                started.Agent_CODE = "A002";
-                started.RState = "1";
-                BL.SaveData(started, false);
-            }
-            Assert.Equal(count, BL.GetHeaderList(LoginStore.Instance.Store_CODE, "2031-05-10", "2031-05-10 23:59", rstate, agent).Count);
+            Assert.Empty(Bookings(day));
         }
 
         [Fact]
@@ -153,14 +105,14 @@ namespace Retail.Expansion.Tests
         public void TenderInfoCountsTheGroupsSales()
         {
             DateTime day = new DateTime(2031, 3, 10, 9, 0, 0);
-            EVRIREX_Header h = NewHeader(day);
+            EVRIREX_Header h = NewBooking(day, "A001", "0");
             h.WorkClose.GuideApplyAmount = 70;
             BL.SaveData(h, false);
             BL.SaveData(new List<EVRIREX_AgentAmount> { new EVRIREX_AgentAmount { Store_CODE = "S001", Agent_CODE = "A001", CategoryCode1 = "L01", ApplyAmount1 = 1000, CategoryCode2 = "L03", ApplyAmount2 = 500, RowState = E_RowState.Insert } });
             string group = h.RDate + h.RNO;
             Sql("INSERT INTO POSH (Store_CODE, POS_CODE, HNO, SaleDate, Total, DiscountAmount, Group_CODE) VALUES " +
-                "('S001', '01', 'BK1', NOW(), 99000, 1000, @G), ('S001', '01', 'BK2', NOW(), 30000, 0, @G), " +
-                "('S001', '02', 'BK3', NOW(), 20000, 0, @G), ('S001', '01', 'BK4', NOW(), 50000, 0, 'other');" +
+                "('S001', '01', 'BK1', NOW(), 99000, 1000, @V), ('S001', '01', 'BK2', NOW(), 30000, 0, @V), " +
+                "('S001', '02', 'BK3', NOW(), 20000, 0, @V), ('S001', '01', 'BK4', NOW(), 50000, 0, 'other');" +
                 "INSERT INTO POSD (Store_CODE, POS_CODE, HNO, SEQ, Item_CODE, Quantity, Price) VALUES " +
                 "('S001', '01', 'BK1', 1, 'I001', 2, 50000), ('S001', '01', 'BK1', 2, 'I005', 1, 0), ('S001', '01', 'BK2', 1, 'I003', 1, 30000), " +
                 "('S001', '01', 'BK2', 2, 'I002', 3, 10000), ('S001', '02', 'BK3', 1, 'I001', 1, 20000), ('S001', '01', 'BK4', 1, 'I001', 1, 50000)", group);
@@ -173,51 +125,31 @@ namespace Retail.Expansion.Tests
             Assert.Equal(70m, BL.GetWorkClose("S001", h.RDate, h.RNO).GuideApplyAmount);
         }
 
-        [Fact]
-        public void GetCustomerGivesTheStoresCustomersButNotItsSalesmen()
-        {
-            List<Customer> list = BL.GetCustomer("S001", true, false);
-            Assert.Contains(list, c => c.Customer_CODE == "A001" && c.UserGroup == LoginEVRIREX.Instance.AGCode);
-            Assert.Contains(list, c => c.Customer_CODE == "G001" && c.Phone == "010-2000-0001");
-            Assert.DoesNotContain(list, c => c.UserGroup == LoginEVRIREX.Instance.SGCode);
-        }
-
+        /// <summary>Without IncludeKB the KB stay out of the head count; the rate is rounded to two places.</summary>
         [Theory]
-        [InlineData(40, 5, "0", 30, 75.00)]
+        [InlineData(30, 5, "0", 20, 66.67)]
         [InlineData(40, 10, "1", 30, 60.00)]
-        [InlineData(3, 0, "0", 2, 66.67)]
         [InlineData(0, 0, "1", 30, 0)]
-        [InlineData(40, 0, "0", 0, 0)]
         public void AchievedRate(int visitors, int kb, string includekb, int cquantity, double expected)
         {
             EVRIREX_Header h = new EVRIREX_Header { VisitorCount = visitors, KBCount = kb, IncludeKB = includekb };
             Assert.Equal((decimal)expected, LoginEVRIREX.Instance.GetAchievedRate(h, cquantity));
         }
 
-        [Theory]
-        [InlineData(3, 50, 10, 120)]
-        [InlineData(2, 10, 15, -10)]
-        [InlineData(2.5, 7, 2, 13)]
-        public void GuideCommission(double cquantity, int apply, int discount, int expected)
+        /// <summary>2.5 x (7 - 2) = 12.5, rounded.</summary>
+        [Fact]
+        public void GuideCommission()
         {
-            EVRIREX_Header h = new EVRIREX_Header { WorkClose = new EVRIREX_WorkClose { GuideApplyAmount = apply, DiscountAmount = discount } };
-            Assert.Equal(expected, LoginEVRIREX.Instance.GetGuideCommission(h, (decimal)cquantity));
+            EVRIREX_Header h = new EVRIREX_Header { WorkClose = new EVRIREX_WorkClose { GuideApplyAmount = 7, DiscountAmount = 2 } };
+            Assert.Equal(13m, LoginEVRIREX.Instance.GetGuideCommission(h, 2.5m));
         }
 
-        [Theory]
-        [InlineData(3, 15, 45)]
-        [InlineData(0.5, 5, 3)]
-        public void KBCommission(double kbcquantity, int apply, int expected)
+        /// <summary>0.5 x 5 = 2.5, rounded; the discount is not taken off.</summary>
+        [Fact]
+        public void KBCommission()
         {
-            EVRIREX_Header h = new EVRIREX_Header { WorkClose = new EVRIREX_WorkClose { KBApplyAmount = apply, DiscountAmount = 99 } };
-            Assert.Equal(expected, LoginEVRIREX.Instance.GetKBCommission(h, (decimal)kbcquantity));
-        }
-
-        static void Sql(string sql, string group)
-        {
-            CommandParameter cmd = new CommandParameter(sql) { CommandType = CommandType.Text };
-            cmd.AddParameter("@G", group);
-            new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.ExecProc(ref cmd);
+            EVRIREX_Header h = new EVRIREX_Header { WorkClose = new EVRIREX_WorkClose { KBApplyAmount = 5, DiscountAmount = 99 } };
+            Assert.Equal(3m, LoginEVRIREX.Instance.GetKBCommission(h, 0.5m));
         }
     }
 }

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
-using Retail.DataAccess;
-using Retail.DataLayer;
 using Retail.Expansion.EVRIREX;
 using Retail.Object;
 using Retail.POS;
@@ -19,86 +16,15 @@ namespace Retail.Expansion.Tests
     /// <summary>The EVRIREX booking manager (100659) and work close (100660), opened by the real expansion's
     /// ActionOnFunction on the POS stand-in and driven through their controls.</summary>
     [Collection("host")]
-    public class PosBookingTests : IDisposable
+    public class PosBookingTests : HostTest
     {
-        readonly List<string> boxes = new List<string>();
-
-        public PosBookingTests()
-        {
-            UMessageBox.Answer = (text, caption) => { boxes.Add(text); return DialogResult.Yes; };
-            LoginEVRIREX.Instance.IsOther = LoginPOS.Instance.GeneralGoods;
-            LoginEVRIREX.Instance.ClearSelecting();
-        }
-
-        public void Dispose()
-        {
-            UMessageBox.Answer = null;
-            LoginEVRIREX.Instance.ClearSelecting();
-        }
-
-        static IEnumerable<Control> All(Control c) { return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All)); }
-
-        static T Find<T>(Control form, string name) where T : Control { return All(form).OfType<T>().First(c => c.Name == name || c.Text == name); }
-
-        static void Click(Control form, string name) { Find<Button>(form, name).PerformClick(); }
-
-        /// <summary>Runs action; when it shows a T modally, user drives it (from the modal loop), then it is
-        /// closed if still open. Says whether a T was shown.</summary>
-        static bool Modal<T>(Action action, Action<T> user) where T : Form
-        {
-            bool shown = false;
-            Exception error = null;
-            EventHandler idle = (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null || shown) return;
-                shown = true;
-                try { user(form); } catch (Exception ex) { error = ex; }
-                if (form.Visible) form.Close();
-            };
-            Application.Idle += idle;
-            try { action(); } finally { Application.Idle -= idle; }
-            if (error != null) throw new Exception(error.Message, error);
-            return shown;
-        }
-
         static void Function(POSSale sale, string code) { sale.Expansion.ActionOnFunction(new POSButton { ButtonValue = code }); }
-
-        static BLYHC BL { get { return LoginEVRIREX.Instance.BLYHC; } }
-
-        static List<EVRIREX_Header> Bookings(DateTime day)
-        {
-            return BL.GetHeaderList(LoginStore.Instance.Store_CODE, day.ToString("yyyy-MM-dd"), day.ToString("yyyy-MM-dd 23:59"), "", "");
-        }
-
-        /// <summary>A booking of that day saved as the back office would, in state rstate on POS pos.</summary>
-        static EVRIREX_Header Booking(DateTime day, string rstate, string pos)
-        {
-            EVRIREX_Header h = new EVRIREX_Header
-            {
-                Store_CODE = LoginStore.Instance.Store_CODE, RNO = "", RState = rstate, HIDE = "0", POS_CODE = pos,
-                RDate = DateUtil.Instance.GetFormatString(DateTime.Now, DateUtil.DateTimeFormat.YearMonthDayWithColon),
-                StartDate = DateUtil.Instance.GetFormatString(DateUtil.DateTimeFormat.DT_FORMAT05),
-                Agent_CODE = "A001", Nation = "US", Currency = "USD", VisitorCount = 30, KBCount = 2, IncludeKB = "0",
-                BookingDate = DateUtil.Instance.GetFormatString(day, DateUtil.DateTimeFormat.DT_FORMAT04),
-                WorkClose = new EVRIREX_WorkClose(), RowState = E_RowState.Created
-            };
-            BL.SaveData(h, false);
-            return Bookings(day).Single(b => b.RNO == h.RNO);
-        }
 
         /// <summary>The booking manager listing the bookings of that day.</summary>
         static void Search(frmPOSAgentManager f, DateTime day)
         {
             Find<UMonthCalender>(f, "mcStart").DateTime = Find<UMonthCalender>(f, "mcEnd").DateTime = day;
             Click(f, "btnSearch");
-        }
-
-        static void Agent(frmPOSAgentManager f, string text)
-        {
-            ucCustomerSearch agent = Find<ucCustomerSearch>(f, "ucCSAgent");
-            agent.txtSearch.Text = text;
-            Click(agent, "...");
         }
 
         [Fact]
@@ -117,14 +43,14 @@ namespace Retail.Expansion.Tests
                     foreach (string agency in new[] { "Sunrise", "Blue Sky" })
                     {
                         Click(f, "btnNew");
-                        Agent(f, agency);
+                        Search(f, "ucCSAgent", agency);
                         Find<UMonthCalender>(f, "calBookingDate").DateTime = day.AddHours(10);
                         Find<UComboBox>(f, "cboNation").EditValue = "KR";
                         Find<UNumericUpDown>(f, "txtVisitorCount").EditValue = 25;
                         Click(f, "btnSave");
                     }
                     Click(f, "btnDelete");
-                    Assert.Equal(1, Find<UGridControl>(f, "gridAgentList").Grid.Rows.Count);
+                    Assert.Equal(1, Grid(f, "gridAgentList").Rows.Count);
                     Click(f, "btnSelect");
                     Assert.Equal(DialogResult.OK, f.DialogResult);
                 }));
@@ -146,7 +72,9 @@ namespace Retail.Expansion.Tests
         public void SelectingIsRefusedOnAGeneralGoodsPOSAndForABookingInProgressOnAnother(bool generalgoods, string rstate, string pos, string message)
         {
             DateTime day = new DateTime(2033, 2, generalgoods ? 12 : 13);
-            EVRIREX_Header booking = Booking(day, rstate, pos);
+            EVRIREX_Header booking = NewBooking(day, "A001", rstate);
+            booking.POS_CODE = pos;
+            BL.SaveData(booking, false);
             LoginEVRIREX.Instance.IsOther = generalgoods;
 
             Assert.True(Modal<frmPOSAgentManager>(() => Function(new POSSale("EVRIREX"), "100659"), f =>
@@ -173,7 +101,7 @@ namespace Retail.Expansion.Tests
             {
                 Search(f, day);
                 Click(f, "btnNew");
-                if (agency != "") Agent(f, agency);
+                if (agency != "") Search(f, "ucCSAgent", agency);
                 Find<UMonthCalender>(f, "calBookingDate").DateTime = day;
                 Find<UComboBox>(f, "cboNation").EditValue = nation;
                 if (currency != "") Find<UComboBox>(f, "cboCurrency").EditValue = currency;
@@ -185,25 +113,14 @@ namespace Retail.Expansion.Tests
             Assert.Empty(Bookings(day));
         }
 
-        static void Sql(string sql, string value)
-        {
-            CommandParameter cmd = new CommandParameter(sql) { CommandType = CommandType.Text };
-            cmd.AddParameter("@V", value);
-            new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.ExecProc(ref cmd);
-        }
-
         /// <summary>The selected booking in progress on this POS, with a paid bill of 2 x I001 and a free I005.</summary>
         static POSSale SaleOfSelectedBooking(DateTime day)
         {
-            LoginEVRIREX.Instance.Header = Booking(day, "1", LoginPOS.Instance.POSCode);
+            LoginEVRIREX.Instance.Header = Booking(day, "A001", "1");
             POSSale sale = new POSSale("EVRIREX");
             sale.AddItem("I001", 2);
             sale.AddItem("I005");
-            Modal<frmPOSSelectCustomers>(sale.Pay, f =>
-            {
-                Find<CheckedListBox>(f, "").SetItemChecked(0, true);
-                f.DialogResult = DialogResult.OK;
-            });
+            Modal(sale.Pay, Salesmen("SM01"));
             return sale;
         }
 
@@ -227,7 +144,10 @@ namespace Retail.Expansion.Tests
             Action<frmAgentWorkClose> close = f =>
             {
                 Assert.Equal(new[] { "Sunrise Travel", "(3)", "10.00" }, new[] { "lblAgentName", "lblCQuantity", "lblAchievedRate" }.Select(n => Find<Control>(f, n).Text));
-                Assert.Equal(a0158 == "1", Find<Button>(Find<ucReceiptLabelLayoutPreview>(f, "ucReceipt"), "Print").Visible);
+                // The preview's print button shows and prints only when A0158 is "1".
+                Click(Find<ucReceiptLabelLayoutPreview>(f, "ucReceipt"), "Print");
+                Assert.Equal(a0158 == "1", File.Exists(printer) && File.ReadAllText(printer).Contains("AgentName: Sunrise Travel"));
+                File.Delete(printer);
                 Find<UNumericUpDown>(f, "txtGuideApplyAmount").EditValue = 1000;
                 Find<UCheckBox>(f, "chkGuideTaxInclude").Checked = true;
                 Find<UNumericUpDown>(f, "txtKBApplyAmount").EditValue = 500;
