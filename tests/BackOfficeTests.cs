@@ -203,6 +203,7 @@ namespace Retail.Expansion.Tests
             }
             Assert.Equal(new[] { "0", "1" }, Bookings(day).Select(h => h.HIDE));
             Assert.Equal(second.RNO, Bookings(day).Single(h => h.HIDE == "1").RNO);
+            Assert.Equal(new[] { "Deleted." }, boxes);
         }
 
         [Fact]

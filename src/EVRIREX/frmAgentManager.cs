@@ -140,7 +140,7 @@ namespace Retail.Expansion.EVRIREX
                 // The business object must exist before SetControls and RefreshData, which read
                 // its nation and currency lists and validation. The events hooked just before this
                 // can therefore reach a null m_BLAgent if they fire first.
-                m_BLAgent = new BLAgentManager(E_UsingProgram.EVRIREX);
+                m_BLAgent = new BLAgentManager(E_UsingProgram.Backoffice);
                 HeaderList = new List<EVRIREX_Header>();
 
                 // StoreCode must be set before RefreshData, which filters the list by it.

@@ -13,7 +13,7 @@ namespace Retail.Object
         Deleted = 3
     }
 
-    public enum E_UsingProgram { Normal, Backoffice, EVRIREX }
+    public enum E_UsingProgram { Normal, Backoffice }
 
     /// <summary>A base code (host table BASD): a code within a group, a name and six free fields.</summary>
     public partial class BASD
