@@ -207,6 +207,20 @@ namespace Retail.Expansion.Tests
         }
 
         [Fact]
+        public void DeletingTheLastShownBookingLeavesANewOneThatSaveDoesNotPutBack()
+        {
+            DateTime day = new DateTime(2035, 1, 19, 10, 0, 0);
+            Booking(day, "A001", "0");
+            using (frmAgentManager form = OpenBookings(day))
+            {
+                Click(form, "(&D)");
+                Click(form, "(&S)");
+            }
+            Assert.Equal("1", Bookings(day).Single().HIDE);
+            Assert.Equal(new[] { "Deleted.", "여행사를 선택하세요" }, boxes);
+        }
+
+        [Fact]
         public void CopyAsNewSavesANewBookingWithTheSameDetail()
         {
             DateTime day = new DateTime(2035, 1, 20, 10, 0, 0);

@@ -253,9 +253,9 @@ namespace Retail.Expansion.EVRIREX
                 if (patternRow < 0)
                     patternRow = 0;
 
-                // An empty list means no row can take focus, so the form switches to a fresh new
-                // booking instead of leaving stale detail values on screen.
-                if (HeaderList.Count > patternRow)
+                // A list with no shown row (HIDE "0") means no row can take focus, so the form
+                // switches to a fresh new booking instead of leaving stale detail values on screen.
+                if (HeaderList.FindAll(P => P.HIDE == "0").Count > patternRow)
                     gvAgentList.SetFocusedRow = patternRow;
                 else
                     ucCommandBarExt1_OnNewEvent(null, null);
