@@ -140,6 +140,22 @@ namespace Retail.Expansion.Tests
             Assert.Equal(new[] { "Saved.", "Saved.", "The data was deleted." }, boxes);
         }
 
+        [Fact]
+        public void DeletingTheLastShownBookingLeavesANewOneThatSaveDoesNotPutBack()
+        {
+            DateTime day = new DateTime(2033, 1, 12);
+            Booking(day, "0", "");
+            Assert.True(Modal<frmPOSAgentManager>(() => Function(new POSSale("EVRIREX"), "100659"), f =>
+            {
+                Search(f, day);
+                Click(f, "btnDelete");
+                Click(f, "btnSave");
+            }));
+
+            Assert.Equal("1", Bookings(day).Single().HIDE);
+            Assert.Equal(new[] { "The data was deleted.", "여행사를 선택하세요" }, boxes);
+        }
+
         [Theory]
         [InlineData(true, "0", "", "잡화매장에서는 예약중인 행사는 선택할 수 없습니다.")]
         [InlineData(false, "1", "02", "진행했던 POS와 현재 POS는 같아야 합니다.")]

@@ -243,14 +243,14 @@ namespace Retail.Expansion.EVRIREX
                 int rowhandle = HeaderList.FindAll(P => P.HIDE == "0").FindIndex(H => string.Format("{0}{1}", H.RDate, H.RNO ) == currentrow);
                 if (rowhandle < 0) rowhandle = 0;
 
-                if (HeaderList.Count > rowhandle)
+                if (HeaderList.FindAll(P => P.HIDE == "0").Count > rowhandle)
                 {
                     gvAgentList.SetFocusedRow = rowhandle;
                 }
                 else
                 {
-                    // An empty result leaves nothing to focus, so the form switches to a blank new
-                    // booking instead of showing the last row's details.
+                    // A result with no shown row (HIDE "0") leaves nothing to focus, so the form
+                    // switches to a blank new booking instead of showing the last row's details.
                     btnNew_Click(null, null);
                 }
             }
