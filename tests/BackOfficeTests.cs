@@ -147,6 +147,21 @@ namespace Retail.Expansion.Tests
             }
             Assert.Equal(new[] { "0", "1" }, Bookings(day).Select(h => h.HIDE));
             Assert.Equal(second.RNO, Bookings(day).Single(h => h.HIDE == "1").RNO);
+            Assert.Equal(new[] { "Deleted." }, boxes);
+        }
+
+        [Fact]
+        public void DeletingTheLastShownBookingLeavesANewOneThatSaveDoesNotPutBack()
+        {
+            DateTime day = new DateTime(2035, 1, 19, 10, 0, 0);
+            Booking(day, "A001", "0");
+            using (frmAgentManager form = OpenBookings(day))
+            {
+                Click(form, "(&D)");
+                Click(form, "(&S)");
+            }
+            Assert.Equal("1", Bookings(day).Single().HIDE);
+            Assert.Equal(new[] { "Deleted.", "여행사를 선택하세요" }, boxes);
         }
 
         [Fact]
