@@ -5,16 +5,15 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { Default, True, False }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum DefaultBoolean { True, False }
+    public enum FormatType { DateTime }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum Locations { Default, Top, Bottom, Left, Right }
+    public enum VertAlignment { Center }
+    public enum Locations { Top }
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        public KeyShortcut(Keys key) { }
     }
 
     /// <summary>Which appearance settings are in use.</summary>
@@ -61,7 +60,7 @@ namespace DevExpress.Utils
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+    public enum LookAndFeelStyle { Flat }
 
     public class UserLookAndFeel
     {
@@ -73,20 +72,20 @@ namespace DevExpress.LookAndFeel
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum }
 }
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum ImageLocation { MiddleCenter }
+    public enum LabelAutoSizeMode { None, Horizontal, Vertical }
+    public enum SplitFixedPanel { None, Panel2 }
 }
 
 namespace DevExpress.XtraBars.Docking
 {
-    public enum DockVisibility { Visible, Hidden, AutoHide }
-    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
+    public enum DockVisibility { AutoHide }
+    public enum DockingStyle { Right }
 
     public class DockingOptions
     {

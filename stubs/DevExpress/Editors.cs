@@ -11,26 +11,21 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Combo, Ellipsis, Plus, Minus, Delete, OK, Close }
-    public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum ShowDropDown { Never, SingleClick, DoubleClick }
+    public enum BorderStyles { NoBorder, Office2003 }
+    public enum ButtonPredefines { Combo, Plus }
+    public enum EditValueChangedFiringMode { Default }
+    public enum ShowDropDown { Never, SingleClick }
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; Width = -1; Visible = true; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, System.Drawing.Image image, KeyShortcut shortcut, AppearanceObject appearance,
             string toolTip, object tag, object superTip, bool enableImageTransparency)
-            : this(kind)
         {
-            Caption = caption; Width = width; Visible = visible;
         }
-        public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
         public int Width { get; set; }
-        public bool Visible { get; set; }
     }
 
     /// <summary>An entry of an image combo: the text shown and the value it stands for.</summary>
@@ -38,11 +33,10 @@ namespace DevExpress.XtraEditors.Controls
     {
         public ImageComboBoxItem(string description, object value, int imageIndex = -1)
         {
-            Description = description; Value = value; ImageIndex = imageIndex;
+            Description = description; Value = value;
         }
         public string Description { get; set; }
         public object Value { get; set; }
-        public int ImageIndex { get; set; }
         public override string ToString() { return Description; }
     }
 
@@ -55,13 +49,9 @@ namespace DevExpress.XtraEditors.Controls
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    /// <summary>An editor's value about to be committed; setting Valid false refuses it.</summary>
+    /// <summary>An editor's value about to be committed.</summary>
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {
-        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
     }
 
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);

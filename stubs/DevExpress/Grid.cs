@@ -13,16 +13,12 @@ namespace DevExpress.XtraGrid
 {
     public class GridSummaryItem
     {
-        public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
     }
 
     public class GridGroupSummaryItem : GridSummaryItem
     {
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, object showInGroupColumnFooter, string displayFormat)
         {
-            SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat;
         }
     }
 }
@@ -46,16 +42,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { }
     }
 
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never, ByShowFilterPanelButtonLocation }
+    public enum ShowFilterPanelMode { Never, ByShowFilterPanelButtonLocation }
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle;
-        }
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
     }
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -63,8 +53,7 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>A changed row about to be left; setting Valid false keeps it focused with ErrorText.</summary>
     public class ValidateRowEventArgs : EventArgs
     {
-        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
-        public int RowHandle { get; }
+        public ValidateRowEventArgs(object row) { Row = row; }
         public object Row { get; }
         public bool Valid { get; set; } = true;
         public string ErrorText { get; set; }
@@ -75,12 +64,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum NewItemRowPosition { None, Bottom }
 
     public class InitNewRowEventArgs : EventArgs
     {
-        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
     }
 
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);

@@ -16,7 +16,7 @@ namespace Retail.Component.Base
 {
     public class UTextBox : TextBox
     {
-        public enum E_KeyboardShow { None, Show }
+        public enum E_KeyboardShow { None }
 
         public UTextBox(IContainer container) { container?.Add(this); }
 

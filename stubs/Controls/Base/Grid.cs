@@ -132,12 +132,6 @@ namespace Retail.Component.Base
                 throw new InvalidCastException(row.GetType().Name + " is not " + type.Name);
         }
 
-        /// <summary>Adds a new row at the end of the list, focuses it and raises InitNewRow.</summary>
-        public void AddNewRow()
-        {
-            NewRowAdded(AddItemRow());
-        }
-
         /// <summary>Reads the rows from the list again.</summary>
         public void RefreshData()
         {
@@ -231,7 +225,7 @@ namespace Retail.Component.Base
             catch (InvalidOperationException) { }
             finally { filling = false; }
             if (!IsRefreshRowStop && (force || previous != index))
-                OnFocusedRowChangedEvent?.Invoke(this, new FocusedRowChangedEventArgs(previous, index));
+                OnFocusedRowChangedEvent?.Invoke(this, new FocusedRowChangedEventArgs());
         }
 
         /// <summary>
@@ -253,7 +247,7 @@ namespace Retail.Component.Base
         {
             changed.Add(rows[index]);
             FocusRow(index, false);
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(index));
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs());
             filling = true;
             try { WriteRow(index); }
             finally { filling = false; }
@@ -263,7 +257,7 @@ namespace Retail.Component.Base
         bool RowValid(int index)
         {
             if (index < 0 || index >= rows.Count || !changed.Contains(rows[index])) return true;
-            ValidateRowEventArgs args = new ValidateRowEventArgs(index, rows[index]);
+            ValidateRowEventArgs args = new ValidateRowEventArgs(rows[index]);
             ValidateRow?.Invoke(this, args);
             ShowError(index, args.Valid ? "" : args.ErrorText);
             if (args.Valid) { changed.Remove(rows[index]); originals.Remove(rows[index]); }
@@ -347,16 +341,8 @@ namespace Retail.Component.Base
                 bool added = e.RowIndex == rows.Count;
                 if (Convert.ToString(value) == Convert.ToString(added ? null : Read(rows[e.RowIndex], column.FieldName))) return;
                 if (!added && !changed.Contains(rows[e.RowIndex]) && !originals.ContainsKey(rows[e.RowIndex])) originals[rows[e.RowIndex]] = Values(rows[e.RowIndex]);
-                BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(value);
-                ValidatingEditor?.Invoke(this, args);
-                ShowError(e.RowIndex, args.Valid ? "" : args.ErrorText);
-                if (!args.Valid)
-                {
-                    filling = true;
-                    try { dgv[e.ColumnIndex, e.RowIndex].Value = ComboItem(column, added ? null : Read(rows[e.RowIndex], column.FieldName), true); }
-                    finally { filling = false; }
-                    return;
-                }
+                ValidatingEditor?.Invoke(this, new BaseContainerValidateEditorEventArgs());
+                ShowError(e.RowIndex, "");
                 if (added) AddItemRow();
                 Write(rows[e.RowIndex], column.FieldName, value);
                 changed.Add(rows[e.RowIndex]);
