@@ -18,7 +18,6 @@ namespace Retail.Object
     /// <summary>A base code (host table BASD): a code within a group, a name and six free fields.</summary>
     public partial class BASD
     {
-        public string BAS_GROUP { get; set; }
         public string BAS_CODE { get; set; }
         public string Name { get; set; }
         public string Field1 { get; set; }
@@ -27,7 +26,6 @@ namespace Retail.Object
         public string Field4 { get; set; }
         public string Field5 { get; set; }
         public string Field6 { get; set; }
-        public string HIDE { get; set; }
     }
 
     /// <summary>A customer of the host (agencies, guides, informers, salesmen and members).</summary>

@@ -76,16 +76,15 @@ namespace Retail.Object
             return Fill(HostTable.Read("SELECT * FROM BASD WHERE BAS_GROUP = @Group ORDER BY BAS_CODE", "@Group", group));
         }
 
-        static List<BASD> Fill(DataTable dt)
+        internal static List<BASD> Fill(DataTable dt)
         {
             List<BASD> list = new List<BASD>();
             foreach (DataRow dr in dt.Rows)
                 list.Add(new BASD
                 {
-                    BAS_GROUP = dr["BAS_GROUP"].ToString(), BAS_CODE = dr["BAS_CODE"].ToString(), Name = dr["Name"].ToString(),
+                    BAS_CODE = dr["BAS_CODE"].ToString(), Name = dr["Name"].ToString(),
                     Field1 = dr["Field1"].ToString(), Field2 = dr["Field2"].ToString(), Field3 = dr["Field3"].ToString(),
-                    Field4 = dr["Field4"].ToString(), Field5 = dr["Field5"].ToString(), Field6 = dr["Field6"].ToString(),
-                    HIDE = dr["HIDE"].ToString()
+                    Field4 = dr["Field4"].ToString(), Field5 = dr["Field5"].ToString(), Field6 = dr["Field6"].ToString()
                 });
             return list;
         }

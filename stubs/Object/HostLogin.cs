@@ -41,13 +41,7 @@ namespace Retail.Object
 
             LoginSystem.Instance = new LoginSystem
             {
-                ExpansionBase = ex == null ? null : new BASD
-                {
-                    BAS_GROUP = cv.ToString(ex["BAS_GROUP"]), BAS_CODE = cv.ToString(ex["BAS_CODE"]), Name = cv.ToString(ex["Name"]),
-                    Field1 = cv.ToString(ex["Field1"]), Field2 = cv.ToString(ex["Field2"]), Field3 = cv.ToString(ex["Field3"]),
-                    Field4 = cv.ToString(ex["Field4"]), Field5 = cv.ToString(ex["Field5"]), Field6 = cv.ToString(ex["Field6"]),
-                    HIDE = cv.ToString(ex["HIDE"])
-                },
+                ExpansionBase = ex == null ? null : BasInfo.Fill(ex.Table)[0],
                 GeneralMemberCode = cv.ToString(store["GeneralMember_CODE"]),
                 AmountPointCount = cv.ToInt32(store["AmountPointCount"]),
                 CommissionPointCount = cv.ToInt32(store["CommissionPointCount"]),
