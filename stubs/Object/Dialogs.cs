@@ -92,9 +92,9 @@ namespace Retail.Object
     {
         readonly CheckedListBox m_List = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
 
-        /// <summary>The customers of usergroup; an empty group is taken from the customer type.</summary>
+        /// <summary>The customers of usergroup.</summary>
         public frmPOSSelectCustomers(E_CustomerType type, string usergroup)
-            : this(Search(string.IsNullOrEmpty(usergroup) ? GroupOf(type) : usergroup, "%"))
+            : this(Search(usergroup, "%"))
         {
         }
 
@@ -123,22 +123,11 @@ namespace Retail.Object
             }
         }
 
-        /// <summary>The user group that a customer type stands for, from the expansion base record:
-        /// guides (Field3) and salesmen (Field5); "" (every group) for the others.</summary>
-        internal static string GroupOf(E_CustomerType type)
-        {
-            BASD ex = LoginSystem.Instance.ExpansionBase;
-            if (ex == null) return "";
-            if (type == E_CustomerType.Guide) return ex.Field3;
-            if (type == E_CustomerType.SalesMan) return ex.Field5;
-            return "";
-        }
-
         /// <summary>The login store's customers of usergroup ("" any) whose code or name is like pattern.</summary>
         internal static List<Customer> Search(string usergroup, string pattern)
         {
             DLCustomer dl = new DLCustomer();
-            CommandParameter cmd = dl.sp_Customer_Search(LoginStore.Instance.Store_CODE, pattern, usergroup ?? "", "", "", "");
+            CommandParameter cmd = dl.sp_Customer_Search(LoginStore.Instance.Store_CODE, pattern, usergroup, "", "", "");
             new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.GetDataSetProc(ref cmd);
             return dl.FillData(cmd.DataSet.Tables[0]);
         }

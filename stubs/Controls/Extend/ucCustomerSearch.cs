@@ -39,7 +39,7 @@ namespace Retail.Component.Extend
         public Customer Customer { get; set; }
         public string CustomerCode { get; set; } = "";
         public string CustomerName { get; set; } = "";
-        /// <summary>The user group searched in; when empty, the one of CustomerType (see frmPOSSelectCustomers.GroupOf).</summary>
+        /// <summary>The user group searched in ("" any).</summary>
         public string UserGroup { get; set; }
 
         /// <summary>Shows a customer by code and name without searching.</summary>
@@ -57,7 +57,7 @@ namespace Retail.Component.Extend
             Customer found = null;
             if (text != "")
             {
-                List<Customer> list = frmPOSSelectCustomers.Search(string.IsNullOrEmpty(UserGroup) ? frmPOSSelectCustomers.GroupOf(CustomerType) : UserGroup, "%" + text + "%");
+                List<Customer> list = frmPOSSelectCustomers.Search(UserGroup, "%" + text + "%");
                 found = list.Find(C => string.Equals(C.Customer_CODE, text, StringComparison.OrdinalIgnoreCase));
                 if (found == null && list.Count == 1) found = list[0];
                 if (found == null && list.Count > 1)
