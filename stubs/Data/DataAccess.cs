@@ -33,7 +33,7 @@ namespace Retail.DataAccess
         /// <summary>An output parameter is sent with its value too (in/out), as SQL Server does.</summary>
         public void AddParameter(string name, object value, ParameterDirection direction, SqlDbType type, int size)
         {
-            MySqlParameter p = new MySqlParameter(name, ToMySqlType(type), size);
+            MySqlParameter p = new MySqlParameter(name, type == SqlDbType.Int ? MySqlDbType.Int32 : MySqlDbType.VarChar, size);
             p.Direction = direction == ParameterDirection.Output ? ParameterDirection.InputOutput : direction;
             p.Value = value ?? DBNull.Value;
             m_Params.Add(p);
@@ -46,18 +46,6 @@ namespace Retail.DataAccess
         {
             object v = ((MySqlParameter)GetSqlParam(name)).Value;
             return v == null || v is DBNull ? "" : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
-        }
-
-        static MySqlDbType ToMySqlType(SqlDbType type)
-        {
-            switch (type)
-            {
-                case SqlDbType.Int: return MySqlDbType.Int32;
-                case SqlDbType.BigInt: return MySqlDbType.Int64;
-                case SqlDbType.Decimal: case SqlDbType.Money: return MySqlDbType.Decimal;
-                case SqlDbType.DateTime: return MySqlDbType.DateTime;
-                default: return MySqlDbType.VarChar;
-            }
         }
 
         /// <summary>A MySqlCommand for this command on the connection, holding the shared parameter objects
