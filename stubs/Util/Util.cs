@@ -23,27 +23,20 @@ namespace Retail.Util
         public decimal ToDecimal(object value)
         {
             if (value == null || value is DBNull) return 0;
-            if (value is bool) return (bool)value ? 1 : 0;
             if (value is string)
             {
                 decimal d;
                 return decimal.TryParse((string)value, NumberStyles.Number, Inv, out d) ? d : 0;
             }
             try { return Convert.ToDecimal(value, Inv); }
-            catch (FormatException) { return 0; }
             catch (InvalidCastException) { return 0; }
         }
 
-        /// <summary>true for true, "1", "true", "Y"; false otherwise.</summary>
-        public bool ToBoolean(object value)
-        {
-            if (value is bool) return (bool)value;
-            string s = ToString(value).Trim();
-            return s == "1" || s == "Y" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
-        }
+        /// <summary>A flag as the host tables keep it: true for "1".</summary>
+        public bool ToBoolean(object value) { return ToString(value) == "1"; }
 
         /// <summary>"1" or "0", as the host tables keep flags.</summary>
-        public string ToBoolString(object value) { return ToBoolean(value) ? "1" : "0"; }
+        public string ToBoolString(bool value) { return value ? "1" : "0"; }
 
         /// <summary>The field's text, or "" when the row has no such column.</summary>
         public string DataRowFieldValue(DataRow dr, string field)
