@@ -32,7 +32,7 @@ namespace Retail.POS
         /// <summary>The bill saved last.</summary>
         public POSH LastPOSH { get; private set; }
         public BLPOSItem BLPOSItem { get; private set; }
-        /// <summary>Asked for an original bill's number when function 100664 is given none.</summary>
+        /// <summary>Asked for an original bill's number by function 100664.</summary>
         public Func<string> AskBillNo { get; set; }
 
         public IPOSMainHBiz IPOSMainHBiz { get { return this; } }
@@ -138,7 +138,7 @@ namespace Retail.POS
         }
 
         /// <summary>The POS's own functions: 100431 credit payment to the bill's customer; 100664 find an
-        /// original bill (its HNO from ButtonValueExtend, else AskBillNo).</summary>
+        /// original bill (its HNO from AskBillNo).</summary>
         public void Action(POSButton posbutton)
         {
             switch (posbutton.ButtonValue)
@@ -148,7 +148,7 @@ namespace Retail.POS
                     Pay("1");
                     break;
                 case "100664":
-                    string hno = string.IsNullOrEmpty(posbutton.ButtonValueExtend) && AskBillNo != null ? AskBillNo() : posbutton.ButtonValueExtend;
+                    string hno = AskBillNo == null ? null : AskBillNo();
                     if (!string.IsNullOrEmpty(hno)) LoadOriginal(hno);
                     break;
                 default:

@@ -40,7 +40,7 @@ namespace Retail.POS
             foreach (DataRow r in cmd.DataSet.Tables[0].Rows)
             {
                 string code = r["ButtonValue"].ToString();
-                AddButton(code, r["Name"].ToString(), () => Sale.Expansion.ActionOnFunction(new POSButton { ButtonValue = code, ButtonValueExtend = "" }));
+                AddButton(code, r["Name"].ToString(), () => Sale.Expansion.ActionOnFunction(new POSButton { ButtonValue = code }));
             }
             Controls.AddRange(new Control[] { m_Lines, m_Total, m_Buttons, m_Booking, m_Head });
 
