@@ -65,9 +65,7 @@ CREATE TABLE Item (
   Item_CODE varchar(20) PRIMARY KEY,
   Name varchar(100) NOT NULL,
   LargeCategory_CODE varchar(10) NOT NULL,
-  Price decimal(18,2) NOT NULL DEFAULT 0,
-  RentalSection char(1) NOT NULL DEFAULT '0',     -- '1': the item is rented out
-  HIDE char(1) NOT NULL DEFAULT '0'
+  Price decimal(18,2) NOT NULL DEFAULT 0
 );
 
 -- What a customer of a manage section earns per unit of the item.
@@ -115,7 +113,6 @@ CREATE TABLE POSD (
   Quantity decimal(18,3) NOT NULL DEFAULT 0,
   Price decimal(18,2) NOT NULL DEFAULT 0,         -- sale unit price
   DefaultPrice decimal(18,2) NOT NULL DEFAULT 0,  -- the item's list price
-  DiscountAmount decimal(18,2) NOT NULL DEFAULT 0,
   Amount decimal(18,2) NOT NULL DEFAULT 0,
   Status varchar(2) NOT NULL DEFAULT '0',
   PRIMARY KEY (Store_CODE, POS_CODE, HNO, SEQ)
@@ -202,9 +199,8 @@ INSERT INTO Customer (Customer_CODE, Store_CODE, Name, UserGroup, Phone, ManageS
 
 INSERT INTO LargeCategory VALUES ('L01', 'Cosmetics', '0'), ('L02', 'Food', '0'), ('L03', 'Liquor', '0'),
   ('L04', 'Fashion', '0'), ('L09', 'Discontinued', '1');
-INSERT INTO Item VALUES ('I001', 'Face cream', 'L01', 50000, '0', '0'), ('I002', 'Ginseng tea', 'L02', 10000, '0', '0'),
-  ('I003', 'Soju gift set', 'L03', 30000, '0', '0'), ('I004', 'Silk scarf', 'L04', 20000, '1', '0'),
-  ('I005', 'Free sample', 'L01', 0, '0', '0');
+INSERT INTO Item VALUES ('I001', 'Face cream', 'L01', 50000), ('I002', 'Ginseng tea', 'L02', 10000),
+  ('I003', 'Soju gift set', 'L03', 30000), ('I004', 'Silk scarf', 'L04', 20000), ('I005', 'Free sample', 'L01', 0);
 INSERT INTO ItemCommission VALUES ('I001', 'G', 2000), ('I001', 'S', 1000), ('I001', 'C', 500),
   ('I002', 'G', 300), ('I002', 'S', 200), ('I002', 'C', 100), ('I003', 'G', 1500), ('I003', 'C', 300),
   ('I004', 'S', 800), ('I005', 'G', 100);

@@ -15,7 +15,7 @@ namespace Retail.BusinessLayer
         public Item GetItem(string itemcode)
         {
             CommandParameter cmd = new CommandParameter(
-                "SELECT Item_CODE, Name, Price, RentalSection FROM Item WHERE Item_CODE = @Item_CODE;" +
+                "SELECT Item_CODE, Name, Price FROM Item WHERE Item_CODE = @Item_CODE;" +
                 "SELECT ManageSection, ExtraAmount FROM ItemCommission WHERE Item_CODE = @Item_CODE") { CommandType = CommandType.Text };
             cmd.AddParameter("@Item_CODE", itemcode);
             GetDataSetProc(ref cmd);
@@ -25,8 +25,7 @@ namespace Retail.BusinessLayer
             {
                 Item_CODE = ConvertUtil.Instance.ToString(dr["Item_CODE"]),
                 Name = ConvertUtil.Instance.ToString(dr["Name"]),
-                Price = ConvertUtil.Instance.ToDecimal(dr["Price"]),
-                RentalSection = ConvertUtil.Instance.ToString(dr["RentalSection"])
+                Price = ConvertUtil.Instance.ToDecimal(dr["Price"])
             };
             foreach (DataRow c in cmd.DataSet.Tables[1].Rows)
                 item.ItemCommissionList.Add(new ItemCommission

@@ -131,7 +131,7 @@ namespace Retail.Component.Extend
         public float StoreObjectLabelWidth { get; set; }
         public int StoreObjectWidth { get; set; }
         public BorderStyle BarBorderStyle { get; set; }
-        public TableLayoutPanelCellBorderStyle ButtonBorderStyle { get { return BorderStyle; } set { BorderStyle = value; } }
+        public TableLayoutPanelCellBorderStyle ButtonBorderStyle { get; set; }
         public string ProgramTitle { get; set; }
         public string ProgramTitleLanguageCode { get; set; }
     }
