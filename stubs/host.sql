@@ -113,6 +113,7 @@ CREATE TABLE POSD (
   Quantity decimal(18,3) NOT NULL DEFAULT 0,
   Price decimal(18,2) NOT NULL DEFAULT 0,         -- sale unit price
   DefaultPrice decimal(18,2) NOT NULL DEFAULT 0,  -- the item's list price
+  DiscountAmount decimal(18,2) NOT NULL DEFAULT 0,
   Amount decimal(18,2) NOT NULL DEFAULT 0,
   Status varchar(2) NOT NULL DEFAULT '0',
   PRIMARY KEY (Store_CODE, POS_CODE, HNO, SEQ)
