@@ -36,12 +36,7 @@ namespace Retail.Component.Base
         /// <summary>The grid that shows the main view's rows.</summary>
         public DataGridView Grid { get; }
 
-        public BaseView MainView
-        {
-            get { return mainView; }
-            set { mainView = value; if (value is UGridView && ((UGridView)value).GridControl != this) ((UGridView)value).GridControl = this; }
-        }
-        BaseView mainView;
+        public BaseView MainView { get; set; }
 
         /// <summary>Shows the list's rows in the main view.</summary>
         public void DataBinding(IList list) { ((UGridView)MainView).Bind(list); }
@@ -96,16 +91,11 @@ namespace Retail.Component.Base
         UGridControl grid;
         DataGridView Dgv { get { return grid.Grid; } }
 
+        /// <summary>The grid that shows the rows (the designer sets it once).</summary>
         public UGridControl GridControl
         {
             get { return grid; }
-            set
-            {
-                if (grid == value) return;
-                grid = value;
-                if (grid.MainView != this) grid.MainView = this;
-                Hook(grid.Grid);
-            }
+            set { grid = value; Hook(grid.Grid); }
         }
 
         /// <summary>Suppresses the focused-row event while set.</summary>
@@ -135,7 +125,6 @@ namespace Retail.Component.Base
         /// <summary>Reads the rows from the list again.</summary>
         public void RefreshData()
         {
-            if (source == null) return;
             object before = GetFocusedRow();
             Reload();
             int index = before == null ? Math.Min(focused, rows.Count - 1) : rows.IndexOf(before);
@@ -184,12 +173,12 @@ namespace Retail.Component.Base
         void BuildColumns()
         {
             Dgv.Columns.Clear();
-            Type type = source.GetType().IsGenericType ? source.GetType().GetGenericArguments()[0] : null;
+            Type type = source.GetType().GetGenericArguments()[0];
             foreach (BandedGridColumn column in Columns)
             {
                 if (!column.Visible) continue;
                 RepositoryItemImageComboBox combo = column.ColumnEdit as RepositoryItemImageComboBox;
-                PropertyInfo property = type == null ? null : type.GetProperty(column.FieldName);
+                PropertyInfo property = type.GetProperty(column.FieldName);
                 DataGridViewColumn c = new DataGridViewTextBoxColumn();
                 if (combo != null)
                 {
