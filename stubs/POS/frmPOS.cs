@@ -13,10 +13,10 @@ namespace Retail.POS
 {
     public class frmPOS : Form
     {
-        readonly ListView m_Lines = new ListView { Name = "Lines", View = View.Details, Dock = DockStyle.Fill, FullRowSelect = true };
+        readonly ListView m_Lines = new ListView { View = View.Details, Dock = DockStyle.Fill, FullRowSelect = true };
         readonly Label m_Head = new Label { Name = "Head", Dock = DockStyle.Top, Height = 24 };
         readonly Label m_Booking = new Label { Name = "Booking", Dock = DockStyle.Top, Height = 24, Text = "No booking" };
-        readonly Label m_Total = new Label { Name = "Total", Dock = DockStyle.Bottom, Height = 24 };
+        readonly Label m_Total = new Label { Dock = DockStyle.Bottom, Height = 24 };
         readonly FlowLayoutPanel m_Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 80 };
         readonly TextBox m_Entry = new TextBox { Name = "Entry", Width = 160 };
 
