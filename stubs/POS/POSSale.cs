@@ -41,7 +41,7 @@ namespace Retail.POS
         public IPOSFunctionBiz IPOSFunctionBiz { get { return this; } }
 
         /// <summary>Drops the bill in progress and starts an empty one.</summary>
-        public void NewBill()
+        void NewBill()
         {
             POSH = new POSH
             {
@@ -156,28 +156,18 @@ namespace Retail.POS
             }
         }
 
-        /// <summary>Loads the store's bill of that HNO as POSHOriginal and copies its lines into the bill.</summary>
+        /// <summary>Loads the store's bill of that HNO as POSHOriginal (its number and group, what the
+        /// expansions read) and copies its lines into the bill.</summary>
         void LoadOriginal(string hno)
         {
-            CommandParameter cmd = Text("SELECT * FROM POSH WHERE Store_CODE = @Store_CODE AND HNO = @HNO;" +
+            CommandParameter cmd = Text("SELECT Group_CODE FROM POSH WHERE Store_CODE = @Store_CODE AND HNO = @HNO;" +
                 "SELECT d.*, r.RentalType, r.RentalDate, r.ReturnDate, r.Status AS RentalStatus FROM POSD d" +
                 " LEFT JOIN POSDRental r USING (Store_CODE, POS_CODE, HNO, SEQ) WHERE d.Store_CODE = @Store_CODE AND d.HNO = @HNO ORDER BY d.SEQ");
             cmd.AddParameter("@Store_CODE", POSH.Store_CODE);
             cmd.AddParameter("@HNO", hno);
             GetDataSetProc(ref cmd);
             if (cmd.DataSet.Tables[0].Rows.Count == 0) throw new UTongException("Bill " + hno + " not found.");
-            DataRow h = cmd.DataSet.Tables[0].Rows[0];
-            POSHOriginal = new POSH
-            {
-                Store_CODE = POSH.Store_CODE,
-                POS_CODE = ConvertUtil.Instance.ToString(h["POS_CODE"]),
-                HNO = hno,
-                SaleDate = ConvertUtil.Instance.ToString(h["SaleDate"]),
-                BillType = ConvertUtil.Instance.ToString(h["BillType"]),
-                Group_CODE = ConvertUtil.Instance.ToString(h["Group_CODE"]),
-                DiscountAmount = ConvertUtil.Instance.ToDecimal(h["DiscountAmount"]),
-                POSDList = Lines(cmd.DataSet.Tables[1])
-            };
+            POSHOriginal = new POSH { HNO = hno, Group_CODE = ConvertUtil.Instance.ToString(cmd.DataSet.Tables[0].Rows[0]["Group_CODE"]) };
             POSH.POSDList = Lines(cmd.DataSet.Tables[1]);
             POSH.Org_HNO = hno;
         }
