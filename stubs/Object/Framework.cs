@@ -16,10 +16,11 @@ namespace Retail.Object
     /// <summary>Reads host tables on the back-office connection.</summary>
     internal static class HostTable
     {
-        internal static DataTable Read(string sql, string name, object value)
+        /// <summary>The query's first result set; namevalues are parameter names and their values.</summary>
+        internal static DataTable Read(string sql, params object[] namevalues)
         {
             CommandParameter cmd = new CommandParameter(sql) { CommandType = CommandType.Text };
-            if (name != null) cmd.AddParameter(name, value);
+            for (int i = 0; i < namevalues.Length; i += 2) cmd.AddParameter((string)namevalues[i], namevalues[i + 1]);
             new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.GetDataSetProc(ref cmd);
             return cmd.DataSet.Tables[0];
         }
@@ -97,7 +98,7 @@ namespace Retail.Object
         public List<BindingItem> GetLargeCategoryGroup()
         {
             List<BindingItem> list = new List<BindingItem>();
-            foreach (DataRow dr in HostTable.Read("SELECT Category_CODE, Name, HIDE FROM LargeCategory ORDER BY Category_CODE", null, null).Rows)
+            foreach (DataRow dr in HostTable.Read("SELECT Category_CODE, Name, HIDE FROM LargeCategory ORDER BY Category_CODE").Rows)
                 list.Add(new BindingItem { ItemCode = dr["Category_CODE"].ToString(), ItemName = dr["Name"].ToString(), HIDE = dr["HIDE"].ToString() });
             return list;
         }

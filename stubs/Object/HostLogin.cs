@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Util;
 
@@ -65,11 +64,7 @@ namespace Retail.Object
         /// <summary>The one row of the query, or null when there is none and what is null (no error).</summary>
         static DataRow Row(string sql, string code, string what, string store = null)
         {
-            CommandParameter cmd = new CommandParameter(sql) { CommandType = CommandType.Text };
-            cmd.AddParameter("@Code", code);
-            cmd.AddParameter("@Store", store);
-            new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.GetDataSetProc(ref cmd);
-            DataTable t = cmd.DataSet.Tables[0];
+            DataTable t = HostTable.Read(sql, "@Code", code, "@Store", store);
             if (t.Rows.Count > 0) return t.Rows[0];
             if (what == null) return null;
             throw new InvalidOperationException(string.Format("No {0} '{1}' in the host tables.", what, code));

@@ -5,8 +5,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Retail.DataAccess;
-using Retail.DataLayer;
 using Retail.Object;
 
 namespace Retail.POS
@@ -34,10 +32,7 @@ namespace Retail.POS
             AddButton("Pay", "Pay", Sale.Pay);
             AddButton("Refund", "Refund", () => Sale.Refund(m_Entry.Text));
             AddButton("Customer", "Customer", () => Sale.SearchCustomer(m_Entry.Text, "", "C", "", "E", false));
-            CommandParameter cmd = new CommandParameter("SELECT ButtonValue, Name FROM POSFunction WHERE Merchant = @Merchant ORDER BY ButtonValue") { CommandType = CommandType.Text };
-            cmd.AddParameter("@Merchant", merchant);
-            new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.GetDataSetProc(ref cmd);
-            foreach (DataRow r in cmd.DataSet.Tables[0].Rows)
+            foreach (DataRow r in HostTable.Read("SELECT ButtonValue, Name FROM POSFunction WHERE Merchant = @Merchant ORDER BY ButtonValue", "@Merchant", merchant).Rows)
             {
                 string code = r["ButtonValue"].ToString();
                 AddButton(code, r["Name"].ToString(), () => Sale.Expansion.ActionOnFunction(new POSButton { ButtonValue = code }));
