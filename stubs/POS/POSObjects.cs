@@ -51,7 +51,7 @@ namespace Retail.Object
         public decimal Price { get; set; }
         public string Status { get; set; } = "0";
         public decimal Amount { get { return Quantity * Price; } }
-        public List<POSDCommission> POSDCommissionList { get; set; } = new List<POSDCommission>();
+        public List<POSDCommission> POSDCommissionList { get; } = new List<POSDCommission>();
         public POSDRental Rental { get; set; } = new POSDRental();
     }
 
@@ -81,7 +81,7 @@ namespace Retail.Object
         public string Name { get; set; }
         public decimal Price { get; set; }
         public string RentalSection { get; set; }
-        public List<ItemCommission> ItemCommissionList { get; set; } = new List<ItemCommission>();
+        public List<ItemCommission> ItemCommissionList { get; } = new List<ItemCommission>();
     }
 
     /// <summary>An item's commission for one customer section.</summary>
