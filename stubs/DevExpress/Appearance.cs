@@ -66,7 +66,7 @@ namespace DevExpress.LookAndFeel
     {
         public string SkinName { get; set; }
         public LookAndFeelStyle Style { get; set; }
-        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseDefaultLookAndFeel { get; set; }
     }
 }
 
@@ -89,7 +89,7 @@ namespace DevExpress.XtraBars.Docking
 
     public class DockingOptions
     {
-        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowCloseButton { get; set; }
     }
 
     /// <summary>The content area of a dock panel.</summary>

@@ -83,7 +83,7 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceDropDownHighlight { get; } = new AppearanceObject();
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public bool AutoHeight { get; set; } = true;
+        public bool AutoHeight { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public List<EditorButton> Buttons { get; } = new List<EditorButton>();
         public string Caption { get; set; }
@@ -91,7 +91,7 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public int DropDownItemHeight { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public decimal Increment { get; set; } = 1;
+        public decimal Increment { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get; set; }

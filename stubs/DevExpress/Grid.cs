@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
+        public bool AllowFocus { get; set; }
         public DefaultBoolean AllowSort { get; set; }
     }
 }
@@ -75,20 +75,20 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>A view's option group; one class serves all the groups the designers set.</summary>
     public class GridViewOptions
     {
-        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowColumnMoving { get; set; }
         public bool StoreAllOptions { get; set; }
-        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableColumnMenu { get; set; }
         public bool ShowGroupSummaryEditorItem { get; set; }
         public bool EnterMoveNextColumn { get; set; }
-        public bool UseTabKey { get; set; } = true;
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool UseTabKey { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
-        public bool ShowBands { get; set; } = true;
-        public bool ShowDetailButtons { get; set; } = true;
+        public bool ShowBands { get; set; }
+        public bool ShowDetailButtons { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
+        public bool ShowGroupPanel { get; set; }
+        public bool ShowIndicator { get; set; }
     }
 
     public class GridViewAppearances
@@ -107,7 +107,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public string Caption { get; set; }
         public bool Visible { get; set; }
         public int Width { get; set; } = 75;
-        public int ImageIndex { get; set; } = -1;
+        public int ImageIndex { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
