@@ -125,14 +125,11 @@ namespace Retail.POS
             NewBill();
         }
 
-        /// <summary>Sets the bill's customer to the one whose code or name is the text; the other criteria are not used here.</summary>
+        /// <summary>Sets the bill's customer to the store's customer whose code or name is the text (host procedure
+        /// sp_Customer_Search); the other criteria are not used here.</summary>
         public void SearchCustomer(string text, string phone, string kind, string cardno, string match, bool showlist)
         {
-            CommandParameter cmd = Text("SELECT * FROM Customer WHERE Store_CODE = @Store_CODE AND (Customer_CODE = @Text OR Name = @Text)");
-            cmd.AddParameter("@Store_CODE", POSH.Store_CODE);
-            cmd.AddParameter("@Text", text);
-            GetDataSetProc(ref cmd);
-            List<Customer> list = new DLCustomer().FillData(cmd.DataSet.Tables[0]);
+            List<Customer> list = frmPOSSelectCustomers.Search(null, text);
             if (list.Count == 0) throw new UTongException("Customer " + text + " not found.");
             POSH.Customer = list[0];
         }
