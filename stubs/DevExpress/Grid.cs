@@ -13,16 +13,12 @@ namespace DevExpress.XtraGrid
 {
     public class GridSummaryItem
     {
-        public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
     }
 
     public class GridGroupSummaryItem : GridSummaryItem
     {
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, object showInGroupColumnFooter, string displayFormat)
         {
-            SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat;
         }
     }
 }
@@ -32,7 +28,7 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
+        public bool AllowFocus { get; set; }
         public DefaultBoolean AllowSort { get; set; }
     }
 }
@@ -46,16 +42,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { }
     }
 
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never, ByShowFilterPanelButtonLocation }
+    public enum ShowFilterPanelMode { Never, ByShowFilterPanelButtonLocation }
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle;
-        }
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
     }
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -63,8 +53,7 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>A changed row about to be left; setting Valid false keeps it focused with ErrorText.</summary>
     public class ValidateRowEventArgs : EventArgs
     {
-        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
-        public int RowHandle { get; }
+        public ValidateRowEventArgs(object row) { Row = row; }
         public object Row { get; }
         public bool Valid { get; set; } = true;
         public string ErrorText { get; set; }
@@ -75,12 +64,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum NewItemRowPosition { None, Bottom }
 
     public class InitNewRowEventArgs : EventArgs
     {
-        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
     }
 
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
@@ -88,20 +75,20 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>A view's option group; one class serves all the groups the designers set.</summary>
     public class GridViewOptions
     {
-        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowColumnMoving { get; set; }
         public bool StoreAllOptions { get; set; }
-        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableColumnMenu { get; set; }
         public bool ShowGroupSummaryEditorItem { get; set; }
         public bool EnterMoveNextColumn { get; set; }
-        public bool UseTabKey { get; set; } = true;
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool UseTabKey { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
-        public bool ShowBands { get; set; } = true;
-        public bool ShowDetailButtons { get; set; } = true;
+        public bool ShowBands { get; set; }
+        public bool ShowDetailButtons { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
+        public bool ShowGroupPanel { get; set; }
+        public bool ShowIndicator { get; set; }
     }
 
     public class GridViewAppearances
@@ -120,7 +107,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public string Caption { get; set; }
         public bool Visible { get; set; }
         public int Width { get; set; } = 75;
-        public int ImageIndex { get; set; } = -1;
+        public int ImageIndex { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();

@@ -16,10 +16,11 @@ namespace Retail.Object
     /// <summary>Reads host tables on the back-office connection.</summary>
     internal static class HostTable
     {
-        internal static DataTable Read(string sql, string name, object value)
+        /// <summary>The query's first result set; namevalues are parameter names and their values.</summary>
+        internal static DataTable Read(string sql, params object[] namevalues)
         {
             CommandParameter cmd = new CommandParameter(sql) { CommandType = CommandType.Text };
-            if (name != null) cmd.AddParameter(name, value);
+            for (int i = 0; i < namevalues.Length; i += 2) cmd.AddParameter((string)namevalues[i], namevalues[i + 1]);
             new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.GetDataSetProc(ref cmd);
             return cmd.DataSet.Tables[0];
         }
@@ -76,16 +77,15 @@ namespace Retail.Object
             return Fill(HostTable.Read("SELECT * FROM BASD WHERE BAS_GROUP = @Group ORDER BY BAS_CODE", "@Group", group));
         }
 
-        static List<BASD> Fill(DataTable dt)
+        internal static List<BASD> Fill(DataTable dt)
         {
             List<BASD> list = new List<BASD>();
             foreach (DataRow dr in dt.Rows)
                 list.Add(new BASD
                 {
-                    BAS_GROUP = dr["BAS_GROUP"].ToString(), BAS_CODE = dr["BAS_CODE"].ToString(), Name = dr["Name"].ToString(),
+                    BAS_CODE = dr["BAS_CODE"].ToString(), Name = dr["Name"].ToString(),
                     Field1 = dr["Field1"].ToString(), Field2 = dr["Field2"].ToString(), Field3 = dr["Field3"].ToString(),
-                    Field4 = dr["Field4"].ToString(), Field5 = dr["Field5"].ToString(), Field6 = dr["Field6"].ToString(),
-                    HIDE = dr["HIDE"].ToString()
+                    Field4 = dr["Field4"].ToString(), Field5 = dr["Field5"].ToString(), Field6 = dr["Field6"].ToString()
                 });
             return list;
         }
@@ -98,7 +98,7 @@ namespace Retail.Object
         public List<BindingItem> GetLargeCategoryGroup()
         {
             List<BindingItem> list = new List<BindingItem>();
-            foreach (DataRow dr in HostTable.Read("SELECT Category_CODE, Name, HIDE FROM LargeCategory ORDER BY Category_CODE", null, null).Rows)
+            foreach (DataRow dr in HostTable.Read("SELECT Category_CODE, Name, HIDE FROM LargeCategory ORDER BY Category_CODE").Rows)
                 list.Add(new BindingItem { ItemCode = dr["Category_CODE"].ToString(), ItemName = dr["Name"].ToString(), HIDE = dr["HIDE"].ToString() });
             return list;
         }

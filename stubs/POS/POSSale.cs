@@ -32,7 +32,7 @@ namespace Retail.POS
         /// <summary>The bill saved last.</summary>
         public POSH LastPOSH { get; private set; }
         public BLPOSItem BLPOSItem { get; private set; }
-        /// <summary>Asked for an original bill's number when function 100664 is given none.</summary>
+        /// <summary>Asked for an original bill's number by function 100664.</summary>
         public Func<string> AskBillNo { get; set; }
 
         public IPOSMainHBiz IPOSMainHBiz { get { return this; } }
@@ -41,7 +41,7 @@ namespace Retail.POS
         public IPOSFunctionBiz IPOSFunctionBiz { get { return this; } }
 
         /// <summary>Drops the bill in progress and starts an empty one.</summary>
-        public void NewBill()
+        void NewBill()
         {
             POSH = new POSH
             {
@@ -125,20 +125,17 @@ namespace Retail.POS
             NewBill();
         }
 
-        /// <summary>Sets the bill's customer to the one whose code or name is the text; the other criteria are not used here.</summary>
+        /// <summary>Sets the bill's customer to the store's customer whose code or name is the text (host procedure
+        /// sp_Customer_Search); the other criteria are not used here.</summary>
         public void SearchCustomer(string text, string phone, string kind, string cardno, string match, bool showlist)
         {
-            CommandParameter cmd = Text("SELECT * FROM Customer WHERE Store_CODE = @Store_CODE AND (Customer_CODE = @Text OR Name = @Text)");
-            cmd.AddParameter("@Store_CODE", POSH.Store_CODE);
-            cmd.AddParameter("@Text", text);
-            GetDataSetProc(ref cmd);
-            List<Customer> list = new DLCustomer().FillData(cmd.DataSet.Tables[0]);
+            List<Customer> list = frmPOSSelectCustomers.Search(null, text);
             if (list.Count == 0) throw new UTongException("Customer " + text + " not found.");
             POSH.Customer = list[0];
         }
 
         /// <summary>The POS's own functions: 100431 credit payment to the bill's customer; 100664 find an
-        /// original bill (its HNO from ButtonValueExtend, else AskBillNo).</summary>
+        /// original bill (its HNO from AskBillNo).</summary>
         public void Action(POSButton posbutton)
         {
             switch (posbutton.ButtonValue)
@@ -148,7 +145,7 @@ namespace Retail.POS
                     Pay("1");
                     break;
                 case "100664":
-                    string hno = string.IsNullOrEmpty(posbutton.ButtonValueExtend) && AskBillNo != null ? AskBillNo() : posbutton.ButtonValueExtend;
+                    string hno = AskBillNo == null ? null : AskBillNo();
                     if (!string.IsNullOrEmpty(hno)) LoadOriginal(hno);
                     break;
                 default:
@@ -156,28 +153,18 @@ namespace Retail.POS
             }
         }
 
-        /// <summary>Loads the store's bill of that HNO as POSHOriginal and copies its lines into the bill.</summary>
+        /// <summary>Loads the store's bill of that HNO as POSHOriginal (its number and group, what the
+        /// expansions read) and copies its lines into the bill.</summary>
         void LoadOriginal(string hno)
         {
-            CommandParameter cmd = Text("SELECT * FROM POSH WHERE Store_CODE = @Store_CODE AND HNO = @HNO;" +
+            CommandParameter cmd = Text("SELECT Group_CODE FROM POSH WHERE Store_CODE = @Store_CODE AND HNO = @HNO;" +
                 "SELECT d.*, r.RentalType, r.RentalDate, r.ReturnDate, r.Status AS RentalStatus FROM POSD d" +
                 " LEFT JOIN POSDRental r USING (Store_CODE, POS_CODE, HNO, SEQ) WHERE d.Store_CODE = @Store_CODE AND d.HNO = @HNO ORDER BY d.SEQ");
             cmd.AddParameter("@Store_CODE", POSH.Store_CODE);
             cmd.AddParameter("@HNO", hno);
             GetDataSetProc(ref cmd);
             if (cmd.DataSet.Tables[0].Rows.Count == 0) throw new UTongException("Bill " + hno + " not found.");
-            DataRow h = cmd.DataSet.Tables[0].Rows[0];
-            POSHOriginal = new POSH
-            {
-                Store_CODE = POSH.Store_CODE,
-                POS_CODE = ConvertUtil.Instance.ToString(h["POS_CODE"]),
-                HNO = hno,
-                SaleDate = ConvertUtil.Instance.ToString(h["SaleDate"]),
-                BillType = ConvertUtil.Instance.ToString(h["BillType"]),
-                Group_CODE = ConvertUtil.Instance.ToString(h["Group_CODE"]),
-                DiscountAmount = ConvertUtil.Instance.ToDecimal(h["DiscountAmount"]),
-                POSDList = Lines(cmd.DataSet.Tables[1])
-            };
+            POSHOriginal = new POSH { HNO = hno, Group_CODE = ConvertUtil.Instance.ToString(cmd.DataSet.Tables[0].Rows[0]["Group_CODE"]) };
             POSH.POSDList = Lines(cmd.DataSet.Tables[1]);
             POSH.Org_HNO = hno;
         }

@@ -5,18 +5,16 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Retail.DataAccess;
-using Retail.DataLayer;
 using Retail.Object;
 
 namespace Retail.POS
 {
     public class frmPOS : Form
     {
-        readonly ListView m_Lines = new ListView { Name = "Lines", View = View.Details, Dock = DockStyle.Fill, FullRowSelect = true };
+        readonly ListView m_Lines = new ListView { View = View.Details, Dock = DockStyle.Fill, FullRowSelect = true };
         readonly Label m_Head = new Label { Name = "Head", Dock = DockStyle.Top, Height = 24 };
         readonly Label m_Booking = new Label { Name = "Booking", Dock = DockStyle.Top, Height = 24, Text = "No booking" };
-        readonly Label m_Total = new Label { Name = "Total", Dock = DockStyle.Bottom, Height = 24 };
+        readonly Label m_Total = new Label { Dock = DockStyle.Bottom, Height = 24 };
         readonly FlowLayoutPanel m_Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 80 };
         readonly TextBox m_Entry = new TextBox { Name = "Entry", Width = 160 };
 
@@ -34,13 +32,10 @@ namespace Retail.POS
             AddButton("Pay", "Pay", Sale.Pay);
             AddButton("Refund", "Refund", () => Sale.Refund(m_Entry.Text));
             AddButton("Customer", "Customer", () => Sale.SearchCustomer(m_Entry.Text, "", "C", "", "E", false));
-            CommandParameter cmd = new CommandParameter("SELECT ButtonValue, Name FROM POSFunction WHERE Merchant = @Merchant ORDER BY ButtonValue") { CommandType = CommandType.Text };
-            cmd.AddParameter("@Merchant", merchant);
-            new CDataLayerBase { AccessLayer = VarDataLayer.AccessBackoffice }.GetDataSetProc(ref cmd);
-            foreach (DataRow r in cmd.DataSet.Tables[0].Rows)
+            foreach (DataRow r in HostTable.Read("SELECT ButtonValue, Name FROM POSFunction WHERE Merchant = @Merchant ORDER BY ButtonValue", "@Merchant", merchant).Rows)
             {
                 string code = r["ButtonValue"].ToString();
-                AddButton(code, r["Name"].ToString(), () => Sale.Expansion.ActionOnFunction(new POSButton { ButtonValue = code, ButtonValueExtend = "" }));
+                AddButton(code, r["Name"].ToString(), () => Sale.Expansion.ActionOnFunction(new POSButton { ButtonValue = code }));
             }
             Controls.AddRange(new Control[] { m_Lines, m_Total, m_Buttons, m_Booking, m_Head });
 

@@ -36,12 +36,7 @@ namespace Retail.Component.Base
         /// <summary>The grid that shows the main view's rows.</summary>
         public DataGridView Grid { get; }
 
-        public BaseView MainView
-        {
-            get { return mainView; }
-            set { mainView = value; if (value is UGridView && ((UGridView)value).GridControl != this) ((UGridView)value).GridControl = this; }
-        }
-        BaseView mainView;
+        public BaseView MainView { get; set; }
 
         /// <summary>Shows the list's rows in the main view.</summary>
         public void DataBinding(IList list) { ((UGridView)MainView).Bind(list); }
@@ -96,16 +91,11 @@ namespace Retail.Component.Base
         UGridControl grid;
         DataGridView Dgv { get { return grid.Grid; } }
 
+        /// <summary>The grid that shows the rows (the designer sets it once).</summary>
         public UGridControl GridControl
         {
             get { return grid; }
-            set
-            {
-                if (grid == value) return;
-                grid = value;
-                if (grid.MainView != this) grid.MainView = this;
-                Hook(grid.Grid);
-            }
+            set { grid = value; Hook(grid.Grid); }
         }
 
         /// <summary>Suppresses the focused-row event while set.</summary>
@@ -132,16 +122,9 @@ namespace Retail.Component.Base
                 throw new InvalidCastException(row.GetType().Name + " is not " + type.Name);
         }
 
-        /// <summary>Adds a new row at the end of the list, focuses it and raises InitNewRow.</summary>
-        public void AddNewRow()
-        {
-            NewRowAdded(AddItemRow());
-        }
-
         /// <summary>Reads the rows from the list again.</summary>
         public void RefreshData()
         {
-            if (source == null) return;
             object before = GetFocusedRow();
             Reload();
             int index = before == null ? Math.Min(focused, rows.Count - 1) : rows.IndexOf(before);
@@ -190,12 +173,12 @@ namespace Retail.Component.Base
         void BuildColumns()
         {
             Dgv.Columns.Clear();
-            Type type = source.GetType().IsGenericType ? source.GetType().GetGenericArguments()[0] : null;
+            Type type = source.GetType().GetGenericArguments()[0];
             foreach (BandedGridColumn column in Columns)
             {
                 if (!column.Visible) continue;
                 RepositoryItemImageComboBox combo = column.ColumnEdit as RepositoryItemImageComboBox;
-                PropertyInfo property = type == null ? null : type.GetProperty(column.FieldName);
+                PropertyInfo property = type.GetProperty(column.FieldName);
                 DataGridViewColumn c = new DataGridViewTextBoxColumn();
                 if (combo != null)
                 {
@@ -231,7 +214,7 @@ namespace Retail.Component.Base
             catch (InvalidOperationException) { }
             finally { filling = false; }
             if (!IsRefreshRowStop && (force || previous != index))
-                OnFocusedRowChangedEvent?.Invoke(this, new FocusedRowChangedEventArgs(previous, index));
+                OnFocusedRowChangedEvent?.Invoke(this, new FocusedRowChangedEventArgs());
         }
 
         /// <summary>
@@ -253,7 +236,7 @@ namespace Retail.Component.Base
         {
             changed.Add(rows[index]);
             FocusRow(index, false);
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(index));
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs());
             filling = true;
             try { WriteRow(index); }
             finally { filling = false; }
@@ -263,7 +246,7 @@ namespace Retail.Component.Base
         bool RowValid(int index)
         {
             if (index < 0 || index >= rows.Count || !changed.Contains(rows[index])) return true;
-            ValidateRowEventArgs args = new ValidateRowEventArgs(index, rows[index]);
+            ValidateRowEventArgs args = new ValidateRowEventArgs(rows[index]);
             ValidateRow?.Invoke(this, args);
             ShowError(index, args.Valid ? "" : args.ErrorText);
             if (args.Valid) { changed.Remove(rows[index]); originals.Remove(rows[index]); }
@@ -347,16 +330,8 @@ namespace Retail.Component.Base
                 bool added = e.RowIndex == rows.Count;
                 if (Convert.ToString(value) == Convert.ToString(added ? null : Read(rows[e.RowIndex], column.FieldName))) return;
                 if (!added && !changed.Contains(rows[e.RowIndex]) && !originals.ContainsKey(rows[e.RowIndex])) originals[rows[e.RowIndex]] = Values(rows[e.RowIndex]);
-                BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(value);
-                ValidatingEditor?.Invoke(this, args);
-                ShowError(e.RowIndex, args.Valid ? "" : args.ErrorText);
-                if (!args.Valid)
-                {
-                    filling = true;
-                    try { dgv[e.ColumnIndex, e.RowIndex].Value = ComboItem(column, added ? null : Read(rows[e.RowIndex], column.FieldName), true); }
-                    finally { filling = false; }
-                    return;
-                }
+                ValidatingEditor?.Invoke(this, new BaseContainerValidateEditorEventArgs());
+                ShowError(e.RowIndex, "");
                 if (added) AddItemRow();
                 Write(rows[e.RowIndex], column.FieldName, value);
                 changed.Add(rows[e.RowIndex]);
