@@ -132,6 +132,25 @@ namespace Retail.Expansion.Tests
         }
 
         [Fact]
+        public void GuidesOfARefusedSaveAreStoredByTheNextSave()
+        {
+            DateTime day = new DateTime(2035, 1, 17, 10, 0, 0);
+            using (frmAgentManager form = OpenBookings(day))
+            {
+                Click(form, "(&N)");
+                Find<UMonthCalender>(form, "calBookingDate").DateTime = day;
+                Search(form, "ucCSAgent", "A001");
+                Search(form, "ucCSGuide1", "G001");
+                Search(form, "ucCSGuide2", "G002");
+                Click(form, "(&S)");
+                Find<UComboBox>(form, "cboNation").EditValue = "KR";
+                Click(form, "(&S)");
+            }
+            Assert.Equal(new[] { "국가를 선택하세요", "Saved." }, boxes);
+            Assert.Equal(new[] { "G001", "G002" }, Bookings(day).Single().CustomerList.Select(c => c.Customer_CODE));
+        }
+
+        [Fact]
         public void DeleteHidesTheBookingAndItLeavesTheList()
         {
             DateTime day = new DateTime(2035, 1, 18, 10, 0, 0);

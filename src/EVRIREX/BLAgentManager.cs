@@ -100,16 +100,17 @@ namespace Retail.Expansion.EVRIREX
         {
             try
             {
-                // Each existing customer becomes Modified when a matching new entry (same code and
-                // phone) is found and Deleted otherwise; matched entries are removed from the new
-                // list.
+                // Each existing customer becomes Modified (or stays Created when it was never saved)
+                // when a matching new entry (same code and phone) is found and Deleted otherwise;
+                // matched entries are removed from the new list.
                 customerlist.ForEach(C =>
                 {
+                    bool isNew = C.RowState == E_RowState.Created;
                     C.RowState = E_RowState.Original;
                     // RemoveAll drops every duplicate of the match, so two identical new entries
                     // still yield one Modified row and no extra Created row.
                     int cnt = newcustomerlist.RemoveAll(NC => { return(NC.Customer_CODE == C.Customer_CODE && NC.Phone == C.Phone);});
-                    C.RowState = cnt > 0 ? E_RowState.Modified : E_RowState.Deleted;
+                    C.RowState = cnt > 0 ? (isNew ? E_RowState.Created : E_RowState.Modified) : E_RowState.Deleted;
                  });
 
                 // Whatever is left in the new list had no match and is appended as Created, so the
