@@ -33,6 +33,13 @@ namespace Retail.Component.Extend
 
         public UTextBox txtSearch { get; } = new UTextBox(null);
 
+        /// <summary>Focusing the search box puts the caret into its text box.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            txtSearch.Focus();
+        }
+
         public event EventHandler OnTextValueChanged;
 
         /// <summary>The customer taken by the last search; null when none (or set by SetObjectValue).</summary>
