@@ -182,9 +182,10 @@ namespace Retail.Component.Base
         public RepositoryItem Properties { get; } = new RepositoryItem();
         public event EventHandler EditValueChanged;
 
+        /// <summary>What the box shows: a typed text is taken in first.</summary>
         public object EditValue
         {
-            get { return Value; }
+            get { ValidateEditText(); return Value; }
             set { Value = Math.Max(Minimum, Math.Min(Maximum, value == null ? 0 : Convert.ToDecimal(value))); }
         }
 
