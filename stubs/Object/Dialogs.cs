@@ -20,7 +20,24 @@ namespace Retail.Object
 
         internal static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return Answer != null ? Answer(text, caption) : MessageBox.Show(text, caption, buttons, icon);
+            return Answer != null ? Answer(text, caption) : Box(text, caption, buttons);
+        }
+
+        /// <summary>A plain modal box (Mono's MessageBox ends the program on a typed letter): the text and
+        /// OK, or Yes and No; Enter presses the first button and Esc the last. The icon is not shown.</summary>
+        static DialogResult Box(string text, string caption, MessageBoxButtons buttons)
+        {
+            using (Form box = new Form { Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterScreen, Size = new System.Drawing.Size(360, 150) })
+            {
+                FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
+                foreach (DialogResult r in buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No } : new[] { DialogResult.OK })
+                    panel.Controls.Add(new Button { Text = r.ToString(), DialogResult = r });
+                box.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter });
+                box.Controls.Add(panel);
+                box.AcceptButton = (IButtonControl)panel.Controls[0];
+                box.CancelButton = (IButtonControl)panel.Controls[panel.Controls.Count - 1];
+                return box.ShowDialog();
+            }
         }
 
         /// <summary>The last flag is not used by the stand-in.</summary>
