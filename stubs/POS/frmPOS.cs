@@ -46,7 +46,8 @@ namespace Retail.POS
                 dynamic login = Login(merchant);
                 login.IsOther = LoginPOS.Instance.GeneralGoods;
                 EventHandler changed = (s, e) => ShowBooking(s);
-                EventHandler closed = (s, e) => { login.ClearSelecting(); ShowBooking(null); };
+                // The sender is the closed booking: the selection is dropped only when it is that booking.
+                EventHandler closed = (s, e) => { dynamic h = s; if (login.GroupCode != h.RDate + h.RNO) return; login.ClearSelecting(); ShowBooking(null); };
                 login.OnChangedAgent += changed;
                 login.OnCompletedWorkClose += closed;
                 Disposed += (s, e) => { login.OnChangedAgent -= changed; login.OnCompletedWorkClose -= closed; };
