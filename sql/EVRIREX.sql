@@ -236,6 +236,7 @@ BEGIN
   -- Lines: NowCQuantity is the quantity sold; NowDiscountCQuantity the quantity on discounted bills;
   -- NowServiceCount the quantity given free (sale price 0); NowAgentCommission each line's quantity
   -- times the booking agency's amount for the line item's large category.
+  -- A rental return (rental bill type '1', ReturnCHK '1') sells nothing and stays out of all Now* figures.
   SELECT IFNULL(SUM(d.Quantity), 0),
     IFNULL(SUM(IF(b.DiscountAmount <> 0, d.Quantity, 0)), 0),
     IFNULL(SUM(IF(d.Price = 0, d.Quantity, 0)), 0),
@@ -248,14 +249,16 @@ BEGIN
   LEFT JOIN Item i ON i.Item_CODE = d.Item_CODE
   LEFT JOIN EVRIREX_Header h ON h.Store_CODE = Store_CODE AND h.RDate = RDate AND h.RNO = RNO
   LEFT JOIN EVRIREX_AgentAmount a ON a.Store_CODE = h.Store_CODE AND a.Agent_CODE = h.Agent_CODE AND a.HIDE = '0'
-  WHERE b.Store_CODE = Store_CODE AND b.Group_CODE = Group_CODE AND b.POS_CODE = POS_CODE;
+  WHERE b.Store_CODE = Store_CODE AND b.Group_CODE = Group_CODE AND b.POS_CODE = POS_CODE
+    AND NOT (b.BillType = '1' AND b.ReturnCHK = '1');
 
   -- Bills: NowDiscountAmount is the bills' discount; NowOtherCount/NowOtherAmount the number and total
   -- of the group's bills on other POS.
   SELECT IFNULL(SUM(IF(b.POS_CODE = POS_CODE, b.DiscountAmount, 0)), 0),
     IFNULL(SUM(b.POS_CODE <> POS_CODE), 0), IFNULL(SUM(IF(b.POS_CODE <> POS_CODE, b.Total, 0)), 0)
   INTO vDiscAmt, vOtherCount, vOtherAmt
-  FROM POSH b WHERE b.Store_CODE = Store_CODE AND b.Group_CODE = Group_CODE;
+  FROM POSH b WHERE b.Store_CODE = Store_CODE AND b.Group_CODE = Group_CODE
+    AND NOT (b.BillType = '1' AND b.ReturnCHK = '1');
 
   SELECT Store_CODE AS Store_CODE, RDate AS RDate, RNO AS RNO,
     w.AchievedRate, w.CQuantity, w.CQuantityInput, w.KBCQuantity, w.KBCQuantityInput, w.DiscountCQuantity,

@@ -101,6 +101,7 @@ namespace Retail.Expansion.Tests
                 new object[] { a2.AgentName, a2.CategoryCode1Name, a2.CategoryCode2Name, a2.CategoryCode3Name, a2.Reg_EmployeeName, a2.ApplyAmount1, a2.ApplyAmount2, a2.HIDE });
         }
 
+        /// <summary>A rental return (BK5) repeats the rental's lines and sells nothing: it is left out.</summary>
         [Fact]
         public void TenderInfoCountsTheGroupsSales()
         {
@@ -113,9 +114,10 @@ namespace Retail.Expansion.Tests
             Sql("INSERT INTO POSH (Store_CODE, POS_CODE, HNO, SaleDate, Total, DiscountAmount, Group_CODE) VALUES " +
                 "('S001', '01', 'BK1', NOW(), 99000, 1000, @V), ('S001', '01', 'BK2', NOW(), 30000, 0, @V), " +
                 "('S001', '02', 'BK3', NOW(), 20000, 0, @V), ('S001', '01', 'BK4', NOW(), 50000, 0, 'other');" +
+                "INSERT INTO POSH (Store_CODE, POS_CODE, HNO, SaleDate, Total, DiscountAmount, Group_CODE, BillType, ReturnCHK) VALUES ('S001', '01', 'BK5', NOW(), 49500, 500, @V, '1', '1');" +
                 "INSERT INTO POSD (Store_CODE, POS_CODE, HNO, SEQ, Item_CODE, Quantity, Price) VALUES " +
                 "('S001', '01', 'BK1', 1, 'I001', 2, 50000), ('S001', '01', 'BK1', 2, 'I005', 1, 0), ('S001', '01', 'BK2', 1, 'I003', 1, 30000), " +
-                "('S001', '01', 'BK2', 2, 'I002', 3, 10000), ('S001', '02', 'BK3', 1, 'I001', 1, 20000), ('S001', '01', 'BK4', 1, 'I001', 1, 50000)", group);
+                "('S001', '01', 'BK2', 2, 'I002', 3, 10000), ('S001', '02', 'BK3', 1, 'I001', 1, 20000), ('S001', '01', 'BK4', 1, 'I001', 1, 50000), ('S001', '01', 'BK5', 1, 'I001', 1, 50000)", group);
 
             EVRIREX_WorkClose w = BL.GetWorkCloseTenderInfo("S001", h.RDate, h.RNO, group, "01");
 
