@@ -180,9 +180,9 @@ INSERT INTO Employee VALUES ('E001', 'S001', 'Kim Clerk', '010-1000-0001', 'C', 
 INSERT INTO BASD (BAS_GROUP, BAS_CODE, Name, Field2, Field3, Field4, Field5, Field6) VALUES
   ('EX', 'EVRIREX', 'EVRIREX expansion', 'AG', 'GD', 'IF', 'SM', 'USD'),
   ('EX', 'BRIVEMEX', 'BRIVEMEX expansion', '', '', '', '', 'USD');
--- Nations (currency code in Field2) and currencies.
+-- Nations (currency code in Field2, none for JP) and currencies.
 INSERT INTO BASD (BAS_GROUP, BAS_CODE, Name, Field2) VALUES
-  ('LA', 'KR', 'Korea', 'KRW'), ('LA', 'US', 'United States', 'USD'), ('LA', 'CN', 'China', 'CNY'),
+  ('LA', 'KR', 'Korea', 'KRW'), ('LA', 'US', 'United States', 'USD'), ('LA', 'CN', 'China', 'CNY'), ('LA', 'JP', 'Japan', ''),
   ('CA', 'KRW', 'Korean won', ''), ('CA', 'USD', 'US dollar', ''), ('CA', 'CNY', 'Chinese yuan', '');
 -- A0158: '1' the work close shows a print button, '0' it prints on closing.
 INSERT INTO BASD (BAS_GROUP, BAS_CODE, Name, Field1) VALUES ('SY', 'A0158', 'Work close receipt printing', '1');

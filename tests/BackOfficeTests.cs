@@ -122,8 +122,8 @@ namespace Retail.Expansion.Tests
                 Click(form, "(&N)");
                 Find<UMonthCalender>(form, "calBookingDate").DateTime = day;
                 if (missing != "ucCSAgent") Search(form, "ucCSAgent", "A001");
-                if (missing != "cboNation") Find<UComboBox>(form, "cboNation").EditValue = "KR";
-                if (missing == "cboCurrency") Find<UComboBox>(form, "cboCurrency").EditValue = "";
+                // Japan has no currency: picking it clears the currency.
+                if (missing != "cboNation") Find<UComboBox>(form, "cboNation").EditValue = missing == "cboCurrency" ? "JP" : "KR";
                 Click(form, "(&S)");
                 Assert.True(Find<Control>(form, missing).ContainsFocus);
             }

@@ -109,7 +109,7 @@ namespace Retail.Expansion.Tests
         [Theory]
         [InlineData("", "KR", "", "여행사를 선택하세요", "ucCSAgent")]
         [InlineData("Sunrise", "", "", "국가를 선택하세요", "cboNation")]
-        [InlineData("Sunrise", "KR", "none", "화페를 선택하세요", "cboCurrency")]
+        [InlineData("Sunrise", "JP", "", "화페를 선택하세요", "cboCurrency")]
         public void SaveIsRefusedWithTheMessageAndFocusOnTheMissingField(string agency, string nation, string currency, string message, string focused)
         {
             DateTime day = new DateTime(2033, 3, 14);

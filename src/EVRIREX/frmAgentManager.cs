@@ -400,8 +400,8 @@ namespace Retail.Expansion.EVRIREX
                 // The booking date is stored as a formatted string, not a DateTime. FillDetailInfo
                 // reads it back and uses today when the string is empty.
                 header.BookingDate = DateUtil.Instance.GetFormatString(calBookingDate.DateTime, DateUtil.DateTimeFormat.YYMMDD_HHMM);
-                header.Nation = cboNation.EditValue.ToString();
-                header.Currency = cboCurrency.EditValue.ToString();
+                header.Nation = ConvertUtil.Instance.ToString(cboNation.EditValue);
+                header.Currency = ConvertUtil.Instance.ToString(cboCurrency.EditValue);
 
                 // Guides are added with type "0" and referrers with type "1", three of each. The
                 // combined list is then compared with the header's stored list through
@@ -645,7 +645,7 @@ namespace Retail.Expansion.EVRIREX
         {
             try
             {
-                BASD nation = m_BLAgent.NationList.Find(N => N.BAS_CODE == cboNation.EditValue.ToString());
+                BASD nation = m_BLAgent.NationList.Find(N => N.BAS_CODE == ConvertUtil.Instance.ToString(cboNation.EditValue));
                 // A nation with no currency in Field2, or no matching nation, clears the currency
                 // selection instead of keeping the previous one.
                 if (nation == null || nation.Field2 == "")

@@ -346,8 +346,8 @@ namespace Retail.Expansion.EVRIREX
                 header.Agent_CODE = ucCSAgent.CustomerCode;
 
                 header.BookingDate  = DateUtil.Instance.GetFormatString( calBookingDate.DateTime, DateUtil.DateTimeFormat.DT_FORMAT04);
-                header.Nation   = cboNation.EditValue.ToString();
-                header.Currency = cboCurrency.EditValue.ToString();
+                header.Nation   = ConvertUtil.Instance.ToString(cboNation.EditValue);
+                header.Currency = ConvertUtil.Instance.ToString(cboCurrency.EditValue);
 
                 List<EVRIREX_Customer> customerlist = new List<EVRIREX_Customer>();
                 // Guides go into the list before contacts, with each guide's typed phone number.
@@ -627,7 +627,7 @@ namespace Retail.Expansion.EVRIREX
             {
                 // A nation's default currency comes from Field2 of its code entry. An unknown
                 // nation or an empty Field2 clears the currency.
-                Retail.Object.BASD basd = m_BLAgent.NationList.Find(N => N.BAS_CODE == cboNation.EditValue.ToString());
+                Retail.Object.BASD basd = m_BLAgent.NationList.Find(N => N.BAS_CODE == ConvertUtil.Instance.ToString(cboNation.EditValue));
 
                 if (basd == null || basd.Field2 == "")
                 {

@@ -102,9 +102,10 @@ namespace Retail.Component.Base
 
         public RepositoryItemImageComboBox Properties { get; } = new RepositoryItemImageComboBox();
 
+        /// <summary>The selected item's value; null when no item is selected, as in the real editor.</summary>
         public object EditValue
         {
-            get { return SelectedIndex < 0 ? "" : Properties.Items[SelectedIndex].Value; }
+            get { return SelectedIndex < 0 ? null : Properties.Items[SelectedIndex].Value; }
             set { MovebyValue(value); }
         }
 
