@@ -10,7 +10,7 @@ namespace Retail.Expansion.EVRIREX
 {
     public partial class frmPOSAgentManager : UForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeButtonsAndDetail()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPOSAgentManager));
 //

@@ -690,10 +690,10 @@ namespace Retail.Expansion.EVRIREX
             this.btnDelete.ButtonType = Retail.Component.Base.UPOSImageButton.ButtonImageType.Del;
             this.btnDelete.Checked = false;
             this.btnDelete.CurrentColor = System.Drawing.Color.Empty;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeButtonsAndDetail();
+            this.InitializeBookingFields();
+            this.InitializeSearchAndAgent();
+            this.InitializeForm();
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Retail.Expansion.EVRIREX
         /// Sets up the labelled inputs, currency and status combos, end-date picker, and
         /// search/select buttons.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSearchAndAgent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPOSAgentManager));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
