@@ -70,7 +70,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              CommandParameter cmd = new CommandParameter("[spEVRIREX_Header_GetList]");
+              CommandParameter cmd = new CommandParameter(SPExpansion.spEVRIREX_Header_GetList);
 
               cmd.AddParameter("@Store_CODE", storecode);
 
@@ -110,7 +110,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              CommandParameter cmd = new CommandParameter("[spEVRIREX_WorkClose_Get]");
+              CommandParameter cmd = new CommandParameter(SPExpansion.spEVRIREX_WorkClose_Get);
 
               cmd.AddParameter("@Store_CODE", storecode);
 
@@ -142,7 +142,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              CommandParameter cmd = new CommandParameter("[spEVRIREX_WorkClose_GetTenderInfo]");
+              CommandParameter cmd = new CommandParameter(SPExpansion.spEVRIREX_WorkClose_GetTenderInfo);
 
               cmd.AddParameter("@Store_CODE", storecode);
 
@@ -178,7 +178,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              CommandParameter cmd = new CommandParameter("[spEVRIREX_AgentAmount_GetList]");
+              CommandParameter cmd = new CommandParameter(SPExpansion.spEVRIREX_AgentAmount_GetList);
 
               cmd.AddParameter("@Store_CODE", storecode);
 
@@ -206,7 +206,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              CommandParameter cmd = new CommandParameter("[spEVRIREX_Header_Execute]");
+              CommandParameter cmd = new CommandParameter(SPExpansion.spEVRIREX_Header_Execute);
 
               cmd.AddParameter("@Store_CODE", valueobject.Store_CODE);
 
@@ -288,7 +288,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              CommandParameter cmd = new CommandParameter("[spEVRIREX_WorkClose_Execute]");
+              CommandParameter cmd = new CommandParameter(SPExpansion.spEVRIREX_WorkClose_Execute);
 
               cmd.AddParameter(headerparam.GetSqlParam("@Store_CODE"));
 
@@ -381,7 +381,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              CommandParameter cmd = new CommandParameter("[spEVRIREX_Customer_Execute]");
+              CommandParameter cmd = new CommandParameter(SPExpansion.spEVRIREX_Customer_Execute);
 
               cmd.AddParameter(headerparam.GetSqlParam("@Store_CODE"));
 
@@ -441,7 +441,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              CommandParameter cmd = new CommandParameter("[spEVRIREX_AgentAmount_Execute]");             
+              CommandParameter cmd = new CommandParameter(SPExpansion.spEVRIREX_AgentAmount_Execute);             
 
               cmd.AddParameter("@Store_CODE", valueobject.Store_CODE);
 
