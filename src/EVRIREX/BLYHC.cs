@@ -955,7 +955,7 @@ namespace Retail.Expansion.EVRIREX
 
               {                 
 
-                   ((List<EVRIREX_Customer>)(header.CustomerList)).ForEach(C => cmdParamList.Add(spEVRIREX_Customer_Execute(headerParam, C)));
+                   header.CustomerList.ForEach(C => cmdParamList.Add(spEVRIREX_Customer_Execute(headerParam, C)));
 
               }
 
@@ -981,7 +981,7 @@ namespace Retail.Expansion.EVRIREX
 
 
 
-                  ((List<EVRIREX_Customer>)(header.CustomerList)).ForEach(C => { C.SNO = ConvertUtil.Instance.ToInt32(((CommandParameter)(C.CommandParameter)).GetParameterValue("@OutSNO")); });
+                  header.CustomerList.ForEach(C => { C.SNO = ConvertUtil.Instance.ToInt32(((CommandParameter)(C.CommandParameter)).GetParameterValue("@OutSNO")); });
 
               }
 
@@ -1022,7 +1022,7 @@ namespace Retail.Expansion.EVRIREX
 
               List<CommandParameter> cmdParamList = new List<CommandParameter>();
 
-              ((List<EVRIREX_AgentAmount>)(agentamountlist.FindAll(A => A.RowState == E_RowState.Insert || A.RowState == E_RowState.Modify))).ForEach(A => cmdParamList.Add(spEVRIREX_AgentAmount_Execute(A)));
+              agentamountlist.FindAll(A => A.RowState == E_RowState.Insert || A.RowState == E_RowState.Modify).ForEach(A => cmdParamList.Add(spEVRIREX_AgentAmount_Execute(A)));
 
 
 
@@ -1034,7 +1034,7 @@ namespace Retail.Expansion.EVRIREX
 
               //*******rowstate변경 ********
 
-              ((List<EVRIREX_AgentAmount>)(agentamountlist)).ForEach(A => A.RowState = E_RowState.Select);
+              agentamountlist.ForEach(A => A.RowState = E_RowState.Select);
 
           }
 
@@ -1362,7 +1362,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              ((List<EVRIREX_Header>)(headerlist)).ForEach(H => H.WorkClose = ((List<EVRIREX_WorkClose>)(workcloselist)).Find(W => W.Store_CODE == H.Store_CODE && W.RDate == H.RDate && W.RNO == H.RNO));
+              headerlist.ForEach(H => H.WorkClose = workcloselist.Find(W => W.Store_CODE == H.Store_CODE && W.RDate == H.RDate && W.RNO == H.RNO));
 
           }
 
@@ -1384,7 +1384,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              ((List<EVRIREX_Header>)(headerlist)).ForEach(H => H.CustomerList = ((List<EVRIREX_Customer>)(customerlist)).FindAll(C => C.Store_CODE == H.Store_CODE && C.RDate == H.RDate && C.RNO == H.RNO));
+              headerlist.ForEach(H => H.CustomerList = customerlist.FindAll(C => C.Store_CODE == H.Store_CODE && C.RDate == H.RDate && C.RNO == H.RNO));
 
           }
 
@@ -1406,7 +1406,7 @@ namespace Retail.Expansion.EVRIREX
 
           {
 
-              ((List<EVRIREX_Header>)(headerlist)).ForEach(H => H.AgentAmount = ((List<EVRIREX_AgentAmount>)(agentamountlist)).Find(A => A.Store_CODE == H.Store_CODE && A.Agent_CODE == H.Agent_CODE));
+              headerlist.ForEach(H => H.AgentAmount = agentamountlist.Find(A => A.Store_CODE == H.Store_CODE && A.Agent_CODE == H.Agent_CODE));
 
           }
 

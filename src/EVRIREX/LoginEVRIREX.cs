@@ -163,7 +163,7 @@ namespace Retail.Expansion.EVRIREX
                 // Rate is cquantity over visitors (plus KB when IncludeKB is "1"), as a percent to
                 // two places, with midpoint values rounded away from zero. With 40 visitors and
                 // cquantity 30, 30/40*100 gives 75.00.
-                return Math.Round((decimal)(cquantity / achievedCount) * 100, 2, MidpointRounding.AwayFromZero);
+                return Math.Round(cquantity / achievedCount * 100, 2, MidpointRounding.AwayFromZero);
             }
             catch
             {
