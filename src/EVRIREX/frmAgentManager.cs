@@ -278,7 +278,7 @@ namespace Retail.Expansion.EVRIREX
                 // An empty booking date shows today instead of leaving the calendar unset.
                 calBookingDate.SetDate = header.BookingDate == "" ? DateTime.Now.ToShortDateString() : header.BookingDate;
 
-                cboNation.MovebyValue(header.Nation == "" ? "" : header.Nation);
+                cboNation.MovebyValue(header.Nation);
                 // An empty currency leaves the current selection as it is. Moving the nation above
                 // may already have set the currency through the nation change event.
                 if (header.Currency != "")

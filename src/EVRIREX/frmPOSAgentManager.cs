@@ -229,7 +229,7 @@ namespace Retail.Expansion.EVRIREX
                 // Push the end bound to 23:59 of the chosen day so bookings made on the last day
                 // still fall in range. For example, an end date picked as 00:00 on a day is sent
                 // as 23:59 of that same day.
-                string enddate; enddate = mcEnd.DateTime.AddHours(23).AddMinutes(59).ToString("yyyy-MM-dd HH:mm");
+                string enddate = mcEnd.DateTime.AddHours(23).AddMinutes(59).ToString("yyyy-MM-dd HH:mm");
                 HeaderList = LoginEVRIREX.Instance.BLYHC.GetHeaderList(StoreCode, mcStart.Text, enddate, cboSearchType.EditValue.ToString(), "");
 
                 // Set only while the list is rebound, and cleared straight after.
@@ -269,7 +269,7 @@ namespace Retail.Expansion.EVRIREX
                 // through cboNation_SelectedIndexChanged, and the stored currency then overrides
                 // it. If the stored currency is empty, the nation-derived currency is left in
                 // place.
-                cboNation.MovebyValue(header.Nation == "" ? "" : header.Nation );
+                cboNation.MovebyValue(header.Nation);
                 if (header.Currency != "") cboCurrency.MovebyValue(header.Currency);
 
                 // Guides use type "0" and fill the phone box in the same slot. Contacts use type
