@@ -111,9 +111,9 @@ namespace Retail.Expansion.EVRIREX
 					return;
 				}
 
-				string pos_RNO = string.Format("{0}{1}", Header.RDate, Header.RNO);
+				string groupCode = string.Format("{0}{1}", Header.RDate, Header.RNO);
 
-				Header.WorkClose = LoginEVRIREX.Instance.BLYHC.GetWorkCloseTenderInfo(Header.Store_CODE, Header.RDate, Header.RNO, pos_RNO, Header.POS_CODE);
+				Header.WorkClose = LoginEVRIREX.Instance.BLYHC.GetWorkCloseTenderInfo(Header.Store_CODE, Header.RDate, Header.RNO, groupCode, Header.POS_CODE);
 
 				// The Now* values from the fresh query replace the stored ones, so each refresh
 				// shows the current totals.
@@ -222,12 +222,11 @@ namespace Retail.Expansion.EVRIREX
 					return;
 				}
 
-				bool isError = false;
+				bool isDone = false;
 
-				// isError is really a "done" flag: the loop ends after a print succeeds, when no
-				// print is needed, or when the user declines the retry question; answering yes
-				// repeats the print.
-				while(!isError)
+				// The loop ends after a print succeeds, when no print is needed, or when the user
+				// declines the retry question; answering yes repeats the print.
+				while(!isDone)
 				{
 					try
 					{
@@ -236,11 +235,11 @@ namespace Retail.Expansion.EVRIREX
 							MakeReceipt(true);
 						}
 
-						isError = true;
+						isDone = true;
 					}
 					catch
 					{
-						isError = POSMessageBox.ShowsQuestion("6509", "2308") ? false : true;
+						isDone = !POSMessageBox.ShowsQuestion("6509", "2308");
 					}
 				}
 			}
