@@ -149,18 +149,26 @@ namespace Retail.Expansion.Tests
         /// closed if still open. Says whether a T was shown.</summary>
         protected static bool Modal<T>(Action action, Action<T> user) where T : Form
         {
-            bool shown = false;
+            bool shown = false, busy = false;
             Exception error = null;
+            // Also polled on a timer, as Mono may raise no idle once the dialog is up, and the close
+            // is tried again while the dialog stays open.
             EventHandler idle = (s, e) =>
             {
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null || shown) return;
-                shown = true;
-                try { user(form); } catch (Exception ex) { error = ex; }
+                if (form == null || busy) return;
+                if (!shown)
+                {
+                    shown = busy = true;
+                    try { user(form); } catch (Exception ex) { error = ex; } finally { busy = false; }
+                }
                 if (form.Visible) form.Close();
             };
+            Timer poll = new Timer { Interval = 100 };
+            poll.Tick += idle;
             Application.Idle += idle;
-            try { action(); } finally { Application.Idle -= idle; }
+            poll.Start();
+            try { action(); } finally { Application.Idle -= idle; poll.Dispose(); }
             if (error != null) throw new Exception(error.Message, error);
             return shown;
         }
